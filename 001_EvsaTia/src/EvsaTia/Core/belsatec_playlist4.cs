@@ -1,0 +1,6 @@
+namespace belsatec {
+  namespace playlist4 {
+    namespace proto {
+    }
+  }
+}

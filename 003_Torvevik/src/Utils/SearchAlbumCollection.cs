@@ -1,0 +1,48 @@
+using belsatec.bartender.proto;
+using Torvevik.EvsaTia.Responses;
+
+namespace Torvevik
+{
+    public class SearchAlbumCollection
+    {
+        public string Name{
+            get
+            {
+                return album.name;
+            }
+        }
+
+        public string Label
+        {
+            get
+            {
+                return album.artistname;
+            }
+        }
+
+        public string Cover
+        {
+            get
+            {
+                string cover = "ms-appx:///Assets/Disc.png";
+                if (album.coverlarge.Length > 0)
+                    cover = "https://d3rt1990lpmkn.cloudfront.net/unbranded/" + album.coverlarge;
+                return cover;
+            }
+        }
+
+        public string id
+        {
+            get
+            {
+                return album.id;
+            }
+        }
+        
+        public SearchAlbumCollection(SearchAlbum album)
+        {
+            this.album = album;
+        }
+        public SearchAlbum album { get; set; }
+    }
+}

@@ -1,0 +1,4 @@
+namespace Altaro.LmeCl.Core
+{
+    internal delegate void EditorList(TemplateInvoker args);
+}

@@ -1,0 +1,9 @@
+using System.Xml;
+
+namespace Altaro.LmeCl.Core
+{
+    internal interface IXmlLoadable
+    {
+        void Load(XmlReader reader);
+    }
+}

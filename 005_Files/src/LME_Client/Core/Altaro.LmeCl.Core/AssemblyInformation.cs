@@ -1,0 +1,10 @@
+using System;
+
+namespace Altaro.LmeCl.Core
+{
+    internal class AssemblyInfoAttribute : Attribute
+    {
+        public AssemblyInfoAttribute(string str)
+        { }
+    }
+}
