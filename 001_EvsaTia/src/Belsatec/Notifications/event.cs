@@ -188,7 +188,7 @@ namespace belsatec.notifications.proto {
       get { return noFrequencyCheckForTesting_; }
     }
     
-    public pbc::IList<string> RecipientOverrideForTestingList {
+    public scg::IList<string> RecipientOverrideForTestingList {
       get { return pbc::Lists.AsReadOnly(recipientOverrideForTesting_); }
     }
     public int RecipientOverrideForTestingCount {
@@ -226,7 +226,7 @@ namespace belsatec.notifications.proto {
       get { return dominoRecommendationData_ ?? global::belsatec.notifications.proto.DominoRecommendationEventData.DefaultInstance; }
     }
     
-    public pbc::IList<string> SkipChannelsList {
+    public scg::IList<string> SkipChannelsList {
       get { return pbc::Lists.AsReadOnly(skipChannels_); }
     }
     public int SkipChannelsCount {
