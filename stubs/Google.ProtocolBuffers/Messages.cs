@@ -114,7 +114,8 @@ namespace Google.ProtocolBuffers
         }
         public abstract UnknownFieldSet UnknownFields { get; set; }
 
-        protected virtual bool ParseUnknownField(ICodedInputStream input, UnknownFieldSet.Builder unknownFields,
+        /// <summary>Public, not protected: the decompiled builders (Evsatia.cs, SemanticVersion.cs) call it through a cast to this class.</summary>
+        public bool ParseUnknownField(ICodedInputStream input, UnknownFieldSet.Builder unknownFields,
             ExtensionRegistry extensionRegistry, uint tag, string fieldName)
         {
             return unknownFields.MergeFieldFrom(tag, (CodedInputStream)input);

@@ -31,12 +31,12 @@ namespace Playlists
 
         public static pbd::MessageDescriptor Descriptor
         {
-            get { return global::Playlists.Suggest.internal__static_Playlist__Descriptor; }
+            get { return global::Suggest.internal__static_Playlist__Descriptor; }
         }
 
         protected override pb::FieldAccess.FieldAccessorTable<Playlist, Playlist.Builder> InternalFieldAccessors
         {
-            get { return global::Playlists.Suggest.internal__static_Playlist__FieldAccessorTable; }
+            get { return global::Suggest.internal__static_Playlist__FieldAccessorTable; }
         }
 
         public const int UriFieldNumber = 1;
@@ -616,7 +616,7 @@ namespace Playlists
         }
         static Playlist()
         {
-            object.ReferenceEquals(global::Playlists.Suggest.Descriptor, null);
+            object.ReferenceEquals(global::Suggest.Descriptor, null);
         }
     }
 
