@@ -198,7 +198,7 @@ namespace ProtoGen
 
         public IEnumerable<KeyValuePair<string, string>> Emit()
         {
-            string holderName = holderType.Replace("global::", "");
+            string holderName = holderType.Substring(holderType.LastIndexOf('.') + 1).Replace("global::", "");
             foreach (var e in enums)
             {
                 string cs = csTypeByProto[(package.Length == 0 ? "" : package + ".") + e.Name];
@@ -217,7 +217,7 @@ namespace ProtoGen
                 var text = new Writer(dot < 0 ? "" : cs.Substring(0, dot));
                 new MessageWriter(text, messages[i], table.Key, dot < 0 ? cs : cs.Substring(dot + 1), table.Value,
                     holderType, prefixByIndex[i], csTypeByProto, firstValueByProto).Write();
-                yield return new KeyValuePair<string, string>(holderName + "." + cs + ".g.cs", text.Finish());
+                yield return new KeyValuePair<string, string>(holderName + "." + cs.Substring(dot + 1) + ".g.cs", text.Finish());
             }
         }
     }
@@ -311,7 +311,6 @@ namespace ProtoGen
         }
 
         private IEnumerable<F> ByNumber { get { return fields.OrderBy(f => f.Proto.Number); } }
-        private string Self { get { return type; } }
 
         public void Write()
         {
@@ -321,6 +320,7 @@ namespace ProtoGen
             w.L("private static readonly " + name + " defaultInstance = new " + name + "().MakeReadOnly();");
             w.L("private static readonly string[] " + namesVar + " = new string[] { " + string.Join(", ", fields.OrderBy(f => f.SortedIndex).Select(f => "\"" + f.Proto.Name + "\"")) + " };");
             w.L("private static readonly uint[] " + namesVar.Replace("Names", "Tags") + " = new uint[] { " + string.Join(", ", fields.OrderBy(f => f.SortedIndex).Select(f => f.Tag.ToString())) + " };");
+            w.L("");
             Get("public static " + name + " DefaultInstance", "defaultInstance");
             Get("public override " + name + " DefaultInstanceForType", "DefaultInstance");
             Get("protected override " + name + " ThisMessage", "this");
@@ -558,8 +558,8 @@ namespace ProtoGen
             w.Close();
             w.Close();
             w.L("");
-            Get("public override pbd::MessageDescriptor DescriptorForType", Self + ".Descriptor");
-            Get("public override " + name + " DefaultInstanceForType", Self + ".DefaultInstance");
+            Get("public override pbd::MessageDescriptor DescriptorForType", type + ".Descriptor");
+            Get("public override " + name + " DefaultInstanceForType", type + ".DefaultInstance");
             w.Open("public override " + name + " BuildPartial()");
             w.Open("if (resultIsReadOnly)");
             w.L("return result;");
@@ -579,7 +579,7 @@ namespace ProtoGen
             w.Close();
             w.L("");
             w.Open("public override Builder MergeFrom(" + name + " other)");
-            w.L("if (other == " + Self + ".DefaultInstance) return this;");
+            w.L("if (other == " + type + ".DefaultInstance) return this;");
             w.L("PrepareBuilder();");
             foreach (var f in fields)
             {
