@@ -174,6 +174,7 @@ namespace ProtoGen
             string prefix = package.Length == 0 ? "" : package + ".";
             for (int i = 0; i < messages.Count; i++)
             {
+                if (!prefixByIndex.ContainsKey(i)) continue;
                 string cs = Table(i).Key;
                 csTypeByProto[prefix + messages[i].Name] = cs;
                 foreach (var e in messages[i].Enums)
