@@ -156,10 +156,10 @@ namespace Altaro.LmeCl.Core
       finally
       {
         // notify license load if needed
-        NotificationManager.Instance.HideTreeNode();
+        NotificationManager.Instance.RaiseLicensingInformationChanged();
 
         // Load messages if any
-        ServerStack.EditDisk.ProcessStub();
+        WindowStack.EditDisk.QuoteXmlFile(null, null);
 
         // Resynchronize the submit timer with the new license
         WindowStack.EditDisk.OpenAssistant();
@@ -177,7 +177,7 @@ namespace Altaro.LmeCl.Core
     /// </returns>
     private bool OrderBookmark(string analyticsDataAsBase64)
     {
-      SymbolService filter = new MemoryStream().NavigateDirectory();
+      SymbolService filter = new DefaultKeyProvider().NavigateDirectory();
       string rights = ToolbarLoader.ToggleMemory.FindMenuItem(analyticsDataAsBase64, filter);
 
       if (rights != null)

@@ -104,11 +104,11 @@ namespace Altaro.LmeCl.Store
         {
             add
             {
-                NotificationManager.Instance.QuoteOptions += value;
+                NotificationManager.Instance.LicenseChanged += value;
             }
             remove
             {
-                NotificationManager.Instance.QuoteOptions -= value;
+                NotificationManager.Instance.LicenseChanged -= value;
             }
         }
 
@@ -145,8 +145,8 @@ namespace Altaro.LmeCl.Store
         /// </summary>
         private void RefreshLicenses()
         {
-            ItemCatalog catalog = ServerStack.EditDisk.FormatDomain;
-            List<ItemPurchase> purchases = ServerStack.EditDisk.UnregisterXmlFile;
+            ItemCatalog catalog = ServerStack.Instance.Catalog;
+            List<ItemPurchase> purchases = ServerStack.Instance.Purchases;
             IDictionary<string, ProductLicense> result = new Dictionary<string, ProductLicense>();
 
             Logger.Debug(this, VectorLoader.DisconnectStore(18608), null);

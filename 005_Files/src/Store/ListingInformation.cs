@@ -12,10 +12,10 @@ namespace Altaro.LmeCl.Store
     {
         const string CompanyName = "Altaro";
 
-        private readonly FileStream application = null;
+        private readonly AppListing application = null;
         private IDictionary<string, ProductListing> productListings;
 
-        internal ListingInformation(ItemCatalog catalog, FileStream file)
+        internal ListingInformation(ItemCatalog catalog, AppListing file)
         {
             this.application = file;
             this.ProductListings = new Dictionary<string, ProductListing>();

@@ -57,7 +57,7 @@ namespace Altaro.LmeCl.Core
 
                     if (catalog == null && !catalogLoaded)
                     {
-                        catalog = ClientLibrary.Instance.AltStore.Load<ItemCatalog>(Constants.FILE_CATALOG);
+                        catalog = ClientLibrary.Instance.QuoteOptions.OrderBookmark<ItemCatalog>(Constants.FILE_CATALOG);
                         catalogLoaded = true;
                     }
 
@@ -75,11 +75,11 @@ namespace Altaro.LmeCl.Core
                 this.catalog = value;
                 if (value != null)
                 {
-                    ClientLibrary.Instance.AltStore.Store(value, Constants.FILE_CATALOG);
+                    ClientLibrary.Instance.QuoteOptions.LoadStub(value, Constants.FILE_CATALOG, true);
                 }
                 else
                 {
-                    ClientLibrary.Instance.AltStore.Delete(Constants.FILE_CATALOG);
+                    ClientLibrary.Instance.QuoteOptions.SearchConfig(Constants.FILE_CATALOG);
                 }
             }
         }
@@ -96,7 +96,7 @@ namespace Altaro.LmeCl.Core
 
                     if (catalogDownloadedDate == null && !catalogDownloadedDateLoaded)
                     {
-                        catalogDownloadedDate = ClientLibrary.Instance.AltStore.Load<DateTime>(Constants.FILE_CATALOG_DOWNLOADED_DATE);
+                        catalogDownloadedDate = ClientLibrary.Instance.QuoteOptions.OrderBookmark<DateTime?>(Constants.FILE_CATALOG_DOWNLOADED_DATE);
                         catalogDownloadedDateLoaded = true;
                     }
 
@@ -113,11 +113,11 @@ namespace Altaro.LmeCl.Core
             {
                 if (value != null)
                 {
-                    ClientLibrary.Instance.AltStore.Store(value.Value, Constants.FILE_CATALOG_DOWNLOADED_DATE);
+                    ClientLibrary.Instance.QuoteOptions.LoadStub(value.Value, Constants.FILE_CATALOG_DOWNLOADED_DATE, true);
                 }
                 else
                 {
-                    ClientLibrary.Instance.AltStore.Delete(Constants.FILE_CATALOG_DOWNLOADED_DATE);
+                    ClientLibrary.Instance.QuoteOptions.SearchConfig(Constants.FILE_CATALOG_DOWNLOADED_DATE);
                 }
 
                 this.catalogDownloadedDate = value;
@@ -148,7 +148,7 @@ namespace Altaro.LmeCl.Core
                 if (httpResponse.StatusCode == 304)
                 {
                     // not modified, send the stored catalog via the callback
-                    refreshCatalogRequest.RaiseSuccess(catalog);
+                    refreshCatalogRequest.HidePartition(catalog);
                     return;
                 }
 
@@ -165,17 +165,17 @@ namespace Altaro.LmeCl.Core
 
                     this.Catalog = catalogResponse.Data;
                     NotificationManager.Instance.RaiseProductInformationChanged();
-                    refreshCatalogRequest.RaiseSuccess(catalog);
+                    refreshCatalogRequest.HidePartition(catalog);
                     NotificationManager.Instance.RaiseLicensingInformationChangedEvent();
                 }
                 catch (Exception ex)
                 {
                     this.catalog = null;
-                    refreshCatalogRequest.Error(ex);
+                    refreshCatalogRequest.DeployQueue(ex);
                 }
             };
 
-            if (this.refreshCatalogRequest.SetId(successCallback, errorCallback))
+            if (this.refreshCatalogRequest.NavigateDirectory(successCallback, errorCallback))
             {
                 try
                 {
@@ -186,12 +186,12 @@ namespace Altaro.LmeCl.Core
                     }
 
                     var vs = new VectorSettings(responseCallback,
-                        new Action<WebException>(this.refreshCatalogRequest.Error), date);
+                        new Action<WebException>(this.refreshCatalogRequest.DeployQueue), date);
                     vs.AddFrame();
                 }
                 catch (Exception ex)
                 {
-                    this.refreshCatalogRequest.Error(ex);
+                    this.refreshCatalogRequest.DeployQueue(ex);
                 }
             }
         }
@@ -208,7 +208,7 @@ namespace Altaro.LmeCl.Core
 
                     if (purchases == null)
                     {
-                        purchases = ClientLibrary.Instance.AltStore.Load<List<ItemPurchase>>(Constants.FILE_PURCHASED_ITEMS);
+                        purchases = ClientLibrary.Instance.QuoteOptions.OrderBookmark<List<ItemPurchase>>(Constants.FILE_PURCHASED_ITEMS);
                         if (purchases == null)
                         {
                             purchases = new List<ItemPurchase>();
@@ -377,23 +377,23 @@ namespace Altaro.LmeCl.Core
         /// <param name="errorCallback"></param> Invoked when there is a failure during the request or the process to save the remote response
         internal void RefreshPurchasedItems(string queryString, Action<AssemblyContext> successCallback, Action<Exception> errorCallback)
         {
-            if (this.refreshPurchasedItemsRequest.SetId(successCallback, errorCallback))
+            if (this.refreshPurchasedItemsRequest.NavigateDirectory(successCallback, errorCallback))
             {
                 try
                 {
-                    DatabaseProvider database = DatabaseProvider.Instance;
+                    DatabaseProvider database = DatabaseProvider.HidePartition;
 
                     Action downloadAfterLogin = () =>
                     {
-                        if (database.Disabled())
+                        if (database.LoadStub())
                         {
                             this.DownloadPurchaseHistory(queryString,
-                                new Action<AssemblyContext>(refreshPurchasedItemsRequest.RaiseSuccess),
-                                new Action<Exception>(refreshPurchasedItemsRequest.Error));
+                                new Action<AssemblyContext>(refreshPurchasedItemsRequest.HidePartition),
+                                new Action<Exception>(refreshPurchasedItemsRequest.DeployQueue));
                             return;
                         }
 
-                        refreshPurchasedItemsRequest.Error(new LoginCanceledException());
+                        refreshPurchasedItemsRequest.DeployQueue(new LoginCanceledException());
                     };
 
                     Action<Exception> downloadErrorCallback = (error) =>
@@ -405,28 +405,28 @@ namespace Altaro.LmeCl.Core
                             {
                                 if (statusCode.Value == HttpStatusCode.Unauthorized)
                                 {
-                                    database.FindUnorderedComponent();
-                                    database.FullfillWithNetworkRequests(downloadAfterLogin, new Action<Exception>(refreshPurchasedItemsRequest.Error));
+                                    database.JoinComponent();
+                                    database.DeployQueue(downloadAfterLogin, new Action<Exception>(refreshPurchasedItemsRequest.DeployQueue));
                                     return;
                                 }
                             }
                         }
 
-                        refreshPurchasedItemsRequest.Error(error);
+                        refreshPurchasedItemsRequest.DeployQueue(error);
                     };
 
-                    if (database.Disabled())
+                    if (database.LoadStub())
                     {
                         this.DownloadPurchaseHistory(queryString,
-                            new Action<AssemblyContext>(refreshPurchasedItemsRequest.RaiseSuccess), downloadErrorCallback);
+                            new Action<AssemblyContext>(refreshPurchasedItemsRequest.HidePartition), downloadErrorCallback);
                         return;
                     }
 
-                    database.FullfillWithNetworkRequests(downloadAfterLogin, new Action<Exception>(refreshPurchasedItemsRequest.Error));
+                    database.DeployQueue(downloadAfterLogin, new Action<Exception>(refreshPurchasedItemsRequest.DeployQueue));
                 }
                 catch (Exception ex)
                 {
-                    this.refreshPurchasedItemsRequest.Error(ex);
+                    this.refreshPurchasedItemsRequest.DeployQueue(ex);
                 }
             }
         }
@@ -442,7 +442,7 @@ namespace Altaro.LmeCl.Core
 
                 if (save)
                 {
-                    ClientLibrary.Instance.AltStore.Delete(Constants.FILE_PURCHASED_ITEMS);
+                    ClientLibrary.Instance.QuoteOptions.SearchConfig(Constants.FILE_PURCHASED_ITEMS);
                 }
             }
         }
@@ -456,7 +456,7 @@ namespace Altaro.LmeCl.Core
             lock (this.syncObject)
             {
                 this.purchases = purchases;
-                ClientLibrary.Instance.AltStore.Store(purchases, Constants.FILE_PURCHASED_ITEMS);
+                ClientLibrary.Instance.QuoteOptions.LoadStub(purchases, Constants.FILE_PURCHASED_ITEMS, true);
             }
         }
 
@@ -472,14 +472,14 @@ namespace Altaro.LmeCl.Core
                 throw new ArgumentException(Constants.PURCHASES_LIST_CANNOT_BE_EMPTY);
             }
 
-            DatabaseProvider database = DatabaseProvider.Instance;
+            DatabaseProvider database = DatabaseProvider.HidePartition;
 
             var headers = new Dictionary<string, string>();
             headers[Constants.HEADER_AUTHORIZATION] = PluginCollection.BuildIdentityUri(cart);
 
-            if (!database.Disabled())
+            if (!database.LoadStub())
             {
-                database.GetUserCredentials((credentials) =>
+                database.OrderBookmark((credentials) =>
                 {
                     if (credentials != null)
                     {
@@ -492,10 +492,10 @@ namespace Altaro.LmeCl.Core
             {
                 if (callback != null)
                 {
-                    callback(response.Exception, response.Items);
+                    callback(response.queryHeader, response.fontMap);
                 }
             });
-            StreamHelper.Instance.HandlePartnerRequest("/purchases/verify", taskCallbacks, headers);
+            StreamHelper.DeployQueue.HandlePartnerRequest("/purchases/verify", taskCallbacks, headers);
         }
     }
 }

@@ -204,7 +204,7 @@ namespace Altaro.LmeCl.Core.Managers
                         default:
                         {
                             long now = CurrentTimeMillis();
-                            if (deployComponent.License.SelectDialog(Utility.DateFromTimestamp(now), deployComponent.Policy))
+                            if (deployComponent.License.IsExpiredAt(Utility.DateFromTimestamp(now), deployComponent.Policy))
                             {
                                 if (Logger.IsDebug)
                                 {
@@ -212,7 +212,7 @@ namespace Altaro.LmeCl.Core.Managers
                                 }
                                 return new Project(SymbolList.reasonCache);
                             }
-                            if (deployComponent.License.ProductDefinition == null || !deployComponent.License.ProductDefinition.ViewAssembly(featureId))
+                            if (deployComponent.License.ProductDefinition == null || !deployComponent.License.ProductDefinition.HasPermission(featureId))
                             {
                                 if (Logger.IsDebug)
                                 {
@@ -244,7 +244,7 @@ namespace Altaro.LmeCl.Core.Managers
 
         private bool HasGracePeriodStart()
         {
-            return ClientLibrary.Instance.QuoteOptions.JoinComponent(VectorLoader.DisconnectStore(8402));
+            return ClientLibrary.Instance.QuoteOptions.OrderBookmark<long?>(VectorLoader.DisconnectStore(8402)) != null;
         }
 
         private ProductDefinitionType? GetProductDefinitionType()

@@ -1,6 +1,6 @@
 namespace Altaro.LmeCl.Core
 {
-    internal interface IDataSink
+    internal interface VectorConverter
     {
         void Write(byte[] data);
         void Write(long value);

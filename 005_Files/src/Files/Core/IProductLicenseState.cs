@@ -2,7 +2,7 @@ using System;
 
 namespace Altaro.LmeCl.Core
 {
-    internal interface IProductLicenseState
+    internal interface PageEditor
     {
         DateTimeOffset ExpirationDate { get; }
         bool IsActive { get; }

@@ -1,6 +1,6 @@
 namespace Altaro.LmeCl.Core
 {
-    internal interface IProductListing
+    internal interface TemplateEventArgs
     {
         string FormattedPrice { get; }
         string Name { get; }

@@ -3,13 +3,13 @@ using Altaro.LmeCl.Core.Data;
 
 namespace Altaro.LmeCl.Core
 {
-    internal interface IStoreEventListener
+    internal interface NetworkTree
     {
-        void OnMessage(string message);
-        void OnStatus(string text, bool flag, bool secondFlag);
-        void OnError(Exception exception);
-        void OnCartCompleted(ItemPurchaseCart cart);
-        void OnResult(bool success, string first, string second, string third);
-        void OnRequest(string first, string second, bool flag, bool secondFlag);
+        void UnregisterXmlFile(string message);
+        void InsertForm(string text, bool flag, bool secondFlag);
+        void JoinEditor(Exception exception);
+        void ClosePackage(ItemPurchaseCart cart);
+        void QuoteToolbar(bool success, string first, string second, string third);
+        void AllocateProject(string first, string second, bool flag, bool secondFlag);
     }
 }

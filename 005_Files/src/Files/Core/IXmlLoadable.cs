@@ -2,8 +2,8 @@ using System.Xml;
 
 namespace Altaro.LmeCl.Core
 {
-    internal interface IXmlLoadable
+    internal interface XmlFileConverter
     {
-        void Load(XmlReader reader);
+        void PrintNode(XmlReader reader);
     }
 }

@@ -148,7 +148,7 @@ namespace Altaro.LmeCl.Core
 					Logger.Trace( this, string.Format( CultureInfo.InvariantCulture, VectorLoader.DisconnectStore( 12394 ), queryString ), null );
 					// Updates the filter.
 
-					StubResolver.DeployQueue.OrderBookmark();
+					StubResolver.Instance.Clear();
 					return true;
 				}
 			}
@@ -325,7 +325,7 @@ namespace Altaro.LmeCl.Core
 					                         									license.ActivationCode,
 					                         									35);
 					var 		now = DialogInvoker.LoadStub.OrderBookmark;
-					var 		status = license.TestToolbox(now, MenuConverter.FindMenuItem.DeployQueue.Policy);
+					var 		status = license.ObtainLicenseStatus(now, MenuConverter.FindMenuItem.DeployQueue.Policy);
 					string 		statusText = EditorSerializer.ResourceManager.GetString( status.ToString());
 					ServiceInformationItem 		stateItem = new ServiceInformationItem(VectorLoader.DisconnectStore( 13109 ),
 					                         									EditorSerializer.ManageLicenseState, null,

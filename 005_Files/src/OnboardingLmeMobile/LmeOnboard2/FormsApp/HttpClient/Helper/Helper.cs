@@ -349,7 +349,7 @@ namespace Altaro.LmeCl.Core
 				{
 					this.handlerLength(new TemplateInvoker(error, this.purchaseCart));
 				}
-				NotificationManager.Instance.DisconnectDockingPane();
+				NotificationManager.Instance.RaiseHasEndedConversation();
 				this.stopped = true;
 				this.conversation = null;
 				NotificationManager.Instance.ShouldCloseAnyConversation -= this.OnShouldCloseAnyConversation;
@@ -420,7 +420,7 @@ namespace Altaro.LmeCl.Core
 					this.Finish(null);
 				}
 
-				NotificationManager.Instance.FormatDomain();
+				NotificationManager.Instance.RaiseHasDoneConversationStep();
 			}
 			catch (Exception exception)
 			{
@@ -659,7 +659,7 @@ namespace Altaro.LmeCl.Core
 		{
 			this.purchaseCart = cart;
 
-			ServerStack.EditDisk.AllocateProject(cart);
+			ServerStack.Instance.AddPurchases(cart);
 		}
 
 		void NetworkTree.QuoteToolbar(bool displayInBrowser, string callbackUrl, string paymentFlowUrl, string pollingUrl)
@@ -823,7 +823,7 @@ namespace Altaro.LmeCl.Core
 
 		private static void OnDelayElapsed(object state)
 		{
-			NotificationManager.Instance.ProcessStub();
+			NotificationManager.Instance.RaiseHasResumedApp(null);
 		}
 	}
 

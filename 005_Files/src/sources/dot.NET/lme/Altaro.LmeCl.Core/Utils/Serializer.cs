@@ -31,6 +31,11 @@ namespace Altaro.LmeCl.Core
 			return Encoding.UTF8.GetString(stream.ToArray(), 0, (Int32)stream.Length);
 		}
 
+		public static String BuildIdentityUri(BookmarkDesigner source)
+		{
+			return Convert.ToBase64String(Encoding.UTF8.GetBytes(LoadDomain(source)));
+		}
+
 		public static T DisconnectStore<T>(String xml, T target) where T : XmlFileConverter
 		{
 			var stream = new MemoryStream((new UTF8Encoding()).GetBytes(xml));

@@ -43,5 +43,40 @@ namespace Altaro.LmeCl.Core
 				new ReferenceDictionary(endpointUrl, listener, parameters, cookies);
 			}
         }
+
+        /// <summary>
+        /// A request without conversation page: POST to the path with the given headers; the reply may hold an itemPurchaseCart.
+        /// </summary>
+        public void HandlePartnerRequest(String path, EditorList listener, Dictionary<String, String> headers)
+        {
+            var client = Managers.HttpClientService.Instance.DisconnectStore(false);
+            client.Method = "POST";
+            client.Url = ClientLibrary.Instance.BuildUrlToServer(path);
+            client.Body = String.Empty;
+            client.Headers["Accept"] = "application/xml";
+            foreach (var header in headers)
+            {
+                client.Headers[header.Key] = header.Value;
+            }
+            client.RequestSuccessful += delegate(GenericHttpClient sender, GenericHttpResponse response)
+            {
+                Exception error = null;
+                Data.ItemPurchaseCart cart = null;
+                try
+                {
+                    cart = new EmulatorAttribute<Data.ItemPurchaseCart>(Managers.HttpClientService.Instance.GetResponseText(response), new Data.ItemPurchaseCart()).Data;
+                }
+                catch (Exception exception)
+                {
+                    error = exception;
+                }
+                listener(new TemplateInvoker(error, cart));
+            };
+            client.RequestFailed += delegate(GenericHttpClient sender, WebException error)
+            {
+                listener(new TemplateInvoker(error, null));
+            };
+            client.Start();
+        }
 	}
 }

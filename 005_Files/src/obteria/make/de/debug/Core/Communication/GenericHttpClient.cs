@@ -10,9 +10,6 @@ using Altaro.LmeCl.Core.Managers;
 namespace Altaro.LmeCl.Core
 {
 
-  public delegate void HttpRequestFailedDelegate(GenericHttpClient client, WebException e);
-  public delegate void HttpRequestCompletedDelegate(GenericHttpClient client, GenericHttpResponse content);
-
   /**
    * Used to issue HTTP requests
    */
