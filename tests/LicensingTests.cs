@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -25,9 +26,11 @@ namespace Torvevik.Tests
             public readonly MemoryPlatform Platform = new MemoryPlatform();
             public readonly Exception InitError;
 
-            public Server()
+            public Server() { InitError = Initialize(App.Urls.First() + "/"); }
+
+            public Exception Initialize(string endpoint)
             {
-                InitError = Wait<Exception>(done => ClientLibrary.Instance.Initialize(Platform, App.Urls.First() + "/", "torvevik", "torvevik", done,
+                return Wait<Exception>(done => ClientLibrary.Instance.Initialize(Platform, endpoint, "torvevik", "torvevik", done,
                     (long)TimeSpan.FromDays(2).TotalMilliseconds));
             }
 
@@ -56,6 +59,19 @@ namespace Torvevik.Tests
         }
 
         [Fact]
+        public void InitializeCallsBackWhenTheServerIsDown()
+        {
+            try
+            {
+                Assert.IsType<WebException>(server.Initialize("http://127.0.0.1:1/"));
+            }
+            finally
+            {
+                Assert.Null(server.Initialize(server.App.Urls.First() + "/"));
+            }
+        }
+
+        [Fact]
         public void TheInAppFeatureIsListedButNotActive()
         {
             var license = Store.LicenseInformation.ProductLicenses[Feature];
@@ -64,7 +80,7 @@ namespace Torvevik.Tests
         }
 
         [Fact]
-        public void ProductPurchaseIsRefused()
+        public void ProductPurchaseAndVerificationAreRefused()
         {
             var conversationsBefore = server.Platform.Conversations.Count;
             var result = Wait<Tuple<Exception, ItemPurchaseCart>>(done => Store.PurchaseWindowsItem(Feature, (e, cart) => done(Tuple.Create(e, cart))));
@@ -72,6 +88,11 @@ namespace Torvevik.Tests
             Assert.Null(result.Item2);
             Assert.True(server.Platform.Conversations.Skip(conversationsBefore).All(c => c.Closed));
             Assert.False(Store.LicenseInformation.ProductLicenses[Feature].IsActive);
+
+            var cart = new ItemPurchaseCart();
+            cart.Purchases.Add(new ItemPurchase(new Item { Sku = Feature }, 1, null));
+            var verify = Wait<Exception>(done => ServerStack.Instance.VerifyPurchases(cart, (e, c) => done(e)));
+            Assert.Equal(HttpStatusCode.Forbidden, ((HttpWebResponse)((WebException)verify).Response).StatusCode);
         }
 
         [Fact]

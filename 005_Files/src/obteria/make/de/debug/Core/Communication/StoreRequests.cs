@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Net;
 using Altaro.LmeCl.Core.Managers;
 
@@ -19,7 +20,7 @@ namespace Altaro.LmeCl.Core
       this.client.Headers["Accept"] = accept;
       if (ifModifiedSince != null)
       {
-        this.client.Headers["If-Modified-Since"] = PluginCollection.LoadStub(ifModifiedSince.Value);
+        this.client.Headers["If-Modified-Since"] = ifModifiedSince.Value.ToUniversalTime().ToString("r", CultureInfo.InvariantCulture);
       }
       this.client.RequestSuccessful += (sender, response) => onSuccess(response);
       this.client.RequestFailed += (sender, error) =>
