@@ -105,13 +105,18 @@ namespace Torvevik.Tests
         }
 
         [Fact]
-        public void SyncAndShowInformationEndInTheRefusal()
+        public void SyncEndsInTheRefusedLogin()
         {
             var sync = Wait<Exception>(done => Store.SyncWithLicenseServer(done, WindowsStoreManager.SyncFlags.SYNC_WITH_SERVER
                 | WindowsStoreManager.SyncFlags.WAIT_FOR_NOTIFICATIONS | WindowsStoreManager.SyncFlags.QUEUE, true));
             Assert.Equal("not licensed", sync.Message);
-            Assert.Equal("not licensed", Wait<Exception>(Store.ShowLicenseInformation).Message);
             Assert.False(Store.LicenseInformation.ProductLicenses[Feature].IsActive);
+        }
+
+        [Fact]
+        public void ShowInformationIsRefused()
+        {
+            Assert.Equal("not licensed", Wait<Exception>(Store.ShowLicenseInformation).Message);
         }
 
         [Fact]
