@@ -12,8 +12,8 @@ namespace Altaro.LmeCl.Core.Managers
     public class WindowsStoreManager
     {
         /// <summary>
-        /// What <see cref="SyncWithLicenseServer"/> does: download the purchase history, fetch the messages of the server.
-        /// Calls made while one runs join it.
+        /// What <see cref="SyncWithLicenseServer"/> does. SYNC_WITH_SERVER: download the purchase history (logging in when
+        /// needed); WAIT_FOR_NOTIFICATIONS: fetch the server's messages; QUEUE: join a synchronisation under way (the requests always do).
         /// </summary>
         [Flags]
         public enum SyncFlags
@@ -36,7 +36,7 @@ namespace Altaro.LmeCl.Core.Managers
         }
 
         /// <summary>
-        /// On the first call downloads the catalog, and the purchase history when a server session is open;
+        /// Until it has succeeded once, downloads the catalog, and the purchase history when a server session is open;
         /// always calls back, with the error if any.
         /// </summary>
         public void DoInitialProcessesIfNeeded(Action<Exception> onFinished)
@@ -101,8 +101,7 @@ namespace Altaro.LmeCl.Core.Managers
         }
 
         /// <summary>
-        /// Refreshes the catalog (refreshCatalog), the purchase history (SYNC_WITH_SERVER, logging in when needed) and
-        /// the server's messages (WAIT_FOR_NOTIFICATIONS, with a license rights object only).
+        /// Refreshes the catalog (refreshCatalog), then does what the flags say (the messages need a license rights object).
         /// </summary>
         public void SyncWithLicenseServer(Action<Exception> callback, SyncFlags flags, bool refreshCatalog)
         {
