@@ -103,7 +103,7 @@ namespace Altaro.LmeCl.Metro
 
         public void ShowHtmlPage(String htmlData)
         {
-            this.page.LoadNavigationData(htmlData);
+            this.page.NavigateToString(htmlData);
         }
 
         public void ShowUrl(String urlToShow)

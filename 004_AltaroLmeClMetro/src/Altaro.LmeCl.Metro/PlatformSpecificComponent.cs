@@ -26,7 +26,7 @@ namespace Altaro.LmeCl.Store {
             Action<Exception> onInitialize = onInit.OnInitialize;
 
             ClientLibrary.Instance.SetMainThread();
-            ClientLibrary.Instance.Initialize(new PlatformSpecificComponent(), endpointUrl,
+            ClientLibrary.Instance.Initialize(new PlatformComponentProvider(), endpointUrl,
                 credentialId, credentialPassword, onInitialize, (long)graceTime.TotalMilliseconds);
 
             await Task.Run(onInit.WaitForInitialization);

@@ -15,7 +15,7 @@ namespace Altaro.LmeCl.Metro
 
         public SolutionFactory()
         {
-            filesFolder = OpenFolder(SelectionScope.ViewRegistry(1222));
+            filesFolder = OpenFolder(StringTable.GetString(1222));
         }
 
         byte[] IFileManagerHelper.GetFileContent(string fileName)
@@ -28,7 +28,7 @@ namespace Altaro.LmeCl.Metro
             }
             catch (Exception exception)
             {
-                Logger.Error(this, SelectionScope.ViewRegistry(773) + fileName, exception);
+                Logger.Error(this, StringTable.GetString(773) + fileName, exception);
                 return null;
             }
         }
@@ -43,7 +43,7 @@ namespace Altaro.LmeCl.Metro
             }
             catch (Exception exception)
             {
-                Logger.Error(this, SelectionScope.ViewRegistry(852) + fileName, exception);
+                Logger.Error(this, StringTable.GetString(852) + fileName, exception);
                 return false;
             }
         }
@@ -61,7 +61,7 @@ namespace Altaro.LmeCl.Metro
             }
             catch (Exception exception)
             {
-                Logger.Error(this, SelectionScope.ViewRegistry(937) + fileName, exception);
+                Logger.Error(this, StringTable.GetString(937) + fileName, exception);
                 return false;
             }
         }
@@ -76,7 +76,7 @@ namespace Altaro.LmeCl.Metro
             }
             catch (Exception exception)
             {
-                Logger.Error(this, SelectionScope.ViewRegistry(1020) + fileName, exception);
+                Logger.Error(this, StringTable.GetString(1020) + fileName, exception);
                 return true;
             }
         }
@@ -91,7 +91,7 @@ namespace Altaro.LmeCl.Metro
             }
             catch (Exception exception)
             {
-                Logger.Error(this, SelectionScope.ViewRegistry(1129) + folderName, exception);
+                Logger.Error(this, StringTable.GetString(1129) + folderName, exception);
                 return null;
             }
         }
@@ -104,7 +104,7 @@ namespace Altaro.LmeCl.Metro
             }
             catch (Exception exception)
             {
-                Logger.Error(this, SelectionScope.ViewRegistry(3434) + folderName, exception);
+                Logger.Error(this, StringTable.GetString(3434) + folderName, exception);
                 return null;
             }
         }
@@ -118,7 +118,7 @@ namespace Altaro.LmeCl.Metro
             }
             catch (Exception exception)
             {
-                Logger.Error(this, SelectionScope.ViewRegistry(3499) + fileName, exception);
+                Logger.Error(this, StringTable.GetString(3499) + fileName, exception);
                 return false;
             }
         }
@@ -133,7 +133,7 @@ namespace Altaro.LmeCl.Metro
             }
             catch (Exception exception)
             {
-                Logger.Error(this, SelectionScope.ViewRegistry(3572) + fileName, exception);
+                Logger.Error(this, StringTable.GetString(3572) + fileName, exception);
                 return false;
             }
         }
@@ -148,7 +148,7 @@ namespace Altaro.LmeCl.Metro
             }
             catch (Exception exception)
             {
-                Logger.Error(this, SelectionScope.ViewRegistry(3617) + fileName, exception);
+                Logger.Error(this, StringTable.GetString(3617) + fileName, exception);
                 return false;
             }
         }
@@ -167,7 +167,7 @@ namespace Altaro.LmeCl.Metro
             }
             catch (Exception exception)
             {
-                Logger.Error(this, SelectionScope.ViewRegistry(3664) + fileName, exception);
+                Logger.Error(this, StringTable.GetString(3664) + fileName, exception);
                 return null;
             }
         }

@@ -29,19 +29,19 @@ namespace Altaro.LmeCl.Metro
 
         IClientContextHelper IPlatformSpecificComponentProvider.ClientContextHelper()
         {
-            return new BuilderConverter();
+            return new ClientContextHelper();
         }
             
         IConversationViewController IPlatformSpecificComponentProvider.NewConversationViewController()
         {
-            return new PathLoader();
+            return new ConversationViewController();
         }
 
         void IPlatformSpecificComponentProvider.SetTrustAllCertificates(bool trustAll)
         {
             if (trustAll)
             {
-                Logger.Warning(this, SelectionScope.ViewRegistry(1241), null);
+                Logger.Warning(this, StringTable.GetString(1241), null);
             }
         }
 	}

@@ -32,7 +32,7 @@ namespace Altaro.LmeCl.Metro.PlatformSpecific
             }
             catch (Exception ex)
             {
-                Logger.Error(null,  SelectionScope.ViewRegistry(1340), ex);
+                Logger.Error(null,  StringTable.GetString(1340), ex);
             }
 
             return false;
@@ -50,17 +50,17 @@ namespace Altaro.LmeCl.Metro.PlatformSpecific
 
                 Frame frame = Window.Current.Content as Frame ?? new Frame();
                 
-                if (uri.Contains(SelectionScope.ViewRegistry(1478)))
+                if (uri.Contains(StringTable.GetString(1478)))
                 {
                     frame.Navigate(typeof(ExternalPurchaseCompletedPage), new Tuple<Type, string>(successPageType, uri));
                     handled = true;
                 }
-                else if (uri.Contains(SelectionScope.ViewRegistry(1509)))
+                else if (uri.Contains(StringTable.GetString(1509)))
                 {
                     bool isLoaded = frame.Navigate(typeof(ExternalPurchaseCompletedPage), new Tuple<Type, string>(failPageType, uri));
                     handled = true;
                 }
-                else if (uri.Contains(SelectionScope.ViewRegistry(1534)))
+                else if (uri.Contains(StringTable.GetString(1534)))
                 {
                     frame.Navigate(typeof(ExternalPurchaseCompletedPage), new Tuple<Type, string>(infoPageType, uri));
                     handled = true;

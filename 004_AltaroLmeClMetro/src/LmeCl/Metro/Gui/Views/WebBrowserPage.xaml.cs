@@ -42,7 +42,7 @@ namespace Altaro.LmeCl.Metro.Gui.Views {
         }));
 
         public static readonly DependencyProperty WebViewVisibilityProperty = DependencyProperty.Register("WebViewVisibility", typeof(Visibility), typeof(WebBrowserPage), new PropertyMetadata(Visibility.Visible));        
-        private PanelNavigatorParam _callback;
+        private ConversationViewController _callback;
         private bool _showOnKeyboardValue;
         private string _url;
                 
@@ -107,7 +107,7 @@ namespace Altaro.LmeCl.Metro.Gui.Views {
             }
             catch{}
 
-            PanelNavigatorParam param = e.Parameter as PanelNavigatorParam;
+            ConversationViewController param = e.Parameter as ConversationViewController;
             if (param != null)
             {
                 Logger.Debug(this, "params value is callback");

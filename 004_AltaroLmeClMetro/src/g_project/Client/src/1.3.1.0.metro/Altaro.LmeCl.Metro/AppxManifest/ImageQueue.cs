@@ -4,10 +4,10 @@ namespace Altaro.LmeCl.Metro
 {
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
-    internal class ImageQueue : global::Altaro.LmeCl.Metro.ClientHelper
+    internal class XamlUserType : global::Altaro.LmeCl.Metro.XamlSystemBaseType
     {
         
-        private global::Altaro.LmeCl.Metro.ToolbarConverter wrapperCache;
+        private global::Altaro.LmeCl.Metro.XamlTypeInfoProvider wrapperCache;
         
         private global::Windows.UI.Xaml.Markup.IXamlType generatorAvailable;
         
@@ -33,7 +33,7 @@ namespace Altaro.LmeCl.Metro
 
         private global::Altaro.LmeCl.Metro.ResourceService syncObject;
 
-        public ImageQueue(global::Altaro.LmeCl.Metro.ToolbarConverter parentValues, string parentCategory, global::System.Type wrapperCache, global::Windows.UI.Xaml.Markup.IXamlType generatorAvailable) : 
+        public XamlUserType(global::Altaro.LmeCl.Metro.XamlTypeInfoProvider parentValues, string parentCategory, global::System.Type wrapperCache, global::Windows.UI.Xaml.Markup.IXamlType generatorAvailable) : 
                 base(parentCategory, wrapperCache)
         {
             this.wrapperCache = parentValues;
@@ -100,7 +100,7 @@ namespace Altaro.LmeCl.Metro
         {
             get
             {
-                return this.wrapperCache.RemoveControl(this.rootColor);
+                return this.wrapperCache.GetMemberByLongName(this.rootColor);
             }
         }
         
@@ -108,7 +108,7 @@ namespace Altaro.LmeCl.Metro
         {
             get
             {
-                return this.wrapperCache.NavigateReference(this.lastId);
+                return this.wrapperCache.GetXamlTypeByName(this.lastId);
             }
         }
         
@@ -116,7 +116,7 @@ namespace Altaro.LmeCl.Metro
         {
             get
             {
-                return this.wrapperCache.NavigateReference(this.colorPosition);
+                return this.wrapperCache.GetXamlTypeByName(this.colorPosition);
             }
         }
         
@@ -129,7 +129,7 @@ namespace Altaro.LmeCl.Metro
             string memberValue;
             if (this.nextVariable.TryGetValue(name, out memberValue))
             {
-                return this.wrapperCache.RemoveControl(memberValue);
+                return this.wrapperCache.GetMemberByLongName(memberValue);
             }
             return null;
         }
@@ -271,13 +271,13 @@ namespace Altaro.LmeCl.Metro
             this.colorPosition = parentValues;
         }
         
-        public void AttachBitmap(string parentValues)
+        public void AddMemberName(string parentValues)
         {
             if ((this.nextVariable == null))
             {
                 this.nextVariable = new global::System.Collections.Generic.Dictionary<string, string>();
             }
-            this.nextVariable.Add(parentValues, (this.FullName + (SelectionScope.ViewRegistry(3397) + parentValues)));
+            this.nextVariable.Add(parentValues, (this.FullName + (StringTable.GetString(3397) + parentValues)));
         }
         
         public void QuoteActivity(string parentValues, object parentCategory)
@@ -292,10 +292,10 @@ namespace Altaro.LmeCl.Metro
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
-    internal class MenuItemInvoker : global::Windows.UI.Xaml.Markup.IXamlMember
+    internal class XamlMember : global::Windows.UI.Xaml.Markup.IXamlMember
     {
         
-        private global::Altaro.LmeCl.Metro.ToolbarConverter parentValues;
+        private global::Altaro.LmeCl.Metro.XamlTypeInfoProvider parentValues;
         
         private string parentCategory;
         
@@ -313,7 +313,7 @@ namespace Altaro.LmeCl.Metro
 
         private global::Altaro.LmeCl.Metro.MenuItemFactory lastId;
 
-        public MenuItemInvoker(global::Altaro.LmeCl.Metro.ToolbarConverter parentValues, string parentCategory, string wrapperCache)
+        public XamlMember(global::Altaro.LmeCl.Metro.XamlTypeInfoProvider parentValues, string parentCategory, string wrapperCache)
         {
             this.parentCategory = parentCategory;
             this.reasonCollection = wrapperCache;
@@ -332,7 +332,7 @@ namespace Altaro.LmeCl.Metro
         {
             get
             {
-                return this.parentValues.NavigateReference(this.reasonCollection);
+                return this.parentValues.GetXamlTypeByName(this.reasonCollection);
             }
         }
         
@@ -345,7 +345,7 @@ namespace Altaro.LmeCl.Metro
         {
             get
             {
-                return this.parentValues.NavigateReference(this.previousSession);
+                return this.parentValues.GetXamlTypeByName(this.previousSession);
             }
         }
         
@@ -362,7 +362,7 @@ namespace Altaro.LmeCl.Metro
             }
         }
         
-        public void ResolveMenuItem()
+        public void SetIsDependencyProperty()
         {
             this.generatorAvailable = true;
         }
@@ -406,7 +406,7 @@ namespace Altaro.LmeCl.Metro
             {
                 return this.Getter(instance);
             }
-            throw new System.InvalidOperationException(SelectionScope.ViewRegistry(3400));
+            throw new System.InvalidOperationException(StringTable.GetString(3400));
         }
 
         public global::Altaro.LmeCl.Metro.MenuItemFactory Setter
@@ -428,7 +428,7 @@ namespace Altaro.LmeCl.Metro
                 this.Setter(instance, value);
                 return;
             }
-            throw new System.InvalidOperationException(SelectionScope.ViewRegistry(3417));
+            throw new System.InvalidOperationException(StringTable.GetString(3417));
         }
     }
     
