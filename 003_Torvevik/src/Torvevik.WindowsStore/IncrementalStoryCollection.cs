@@ -23,7 +23,7 @@ namespace Torvevik
             {
                 var ad = new StoryCollection();
                 ad.isAd = true;
-                ad.AdType = AdControl.ApplicationKind.DefaultTile;
+                ad.AdType = 0;
                 this.Add(ad);
             }
         }

@@ -54,7 +54,7 @@ namespace Torvevik
             this.UnhandledException += App_UnhandledException;
         }
 
-        void App_UnhandledException(object sender, UnhandledExceptionEventArgs e)
+        void App_UnhandledException(object sender, Windows.UI.Xaml.UnhandledExceptionEventArgs e)
         {
             Exception ex = e.Exception;
             string hresult = "0x" + ex.HResult.ToString("X");
@@ -89,7 +89,7 @@ namespace Torvevik
             }
 
             Log.MetroEventSource.Log.InitTracker();
-            Version version = Package.Current.Id.Version;
+            PackageVersion version = Package.Current.Id.Version;
             string appVersion = version.Major + "." + version.Minor + "."
                             + version.Build + "." + version.Revision;
             var localSettings = ApplicationData.Current.LocalSettings;

@@ -12,6 +12,153 @@ using Windows.UI.Xaml.Data;
 
 namespace Torvevik
 {
+    public class IncrementalSearchTrackCollection :
+        System.Collections.ObjectModel.ObservableCollection<SearchTrackCollection>,
+        ISupportIncrementalLoading
+    {
+        private const int LOADSIZE = 10;
+        private int offset;
+        private int total = 50;
+        private string query;
+        private CoreDispatcher dispatcher;
+        private volatile bool inProgress;
+
+        private ExplicitFilter explicitFilter = new ExplicitFilter();
+
+        public IncrementalSearchTrackCollection(string query, CoreDispatcher dispatcher)
+        {
+            this.query = query;
+            this.dispatcher = dispatcher;
+        }
+
+        public bool HasMoreItems
+        {
+            get
+            {
+                if (inProgress)
+                {
+                    return false;
+                }
+                return Count < total;
+            }
+        }
+
+        public async void ParseResults(object data)
+        {
+            if (data != null && data is string)
+            {
+                await dispatcher.RunAsync(CoreDispatcherPriority.Normal, delegate
+                {
+                    IdResults2 results = IdResults2.FromJson((string)data);
+                    if (results.result != null)
+                    {
+                        SearchResponses responses = SearchResponses.ParseFromXml(results);
+
+                        total = responses.totaltracks;
+                        foreach (SearchTrack e in responses.tracks)
+                        {
+                            if (!explicitFilter.IsExplicit(e.title))
+                            {
+                                Add(new SearchTrackCollection(e));
+                            }
+                            total--;
+                        }
+                        offset += responses.tracks.Count();
+                        inProgress = false;
+                    }
+                });
+            }
+        }
+
+        public Windows.Foundation.IAsyncOperation<LoadMoreItemsResult> LoadMoreItemsAsync(uint count)
+        {
+            return Task<LoadMoreItemsResult>.Run(() =>
+            {
+                SpotAPI spotAPI = SpotAPI.GetInstance();
+
+                if (spotAPI != null)
+                {
+                    inProgress = true;
+                    spotAPI.Search(query, "tracks", LOADSIZE, offset, new SpotAPI.callback_func2(ParseResults));
+                }
+
+                return new LoadMoreItemsResult { Count = count + 10 };
+            }).AsAsyncOperation<LoadMoreItemsResult>();
+        }
+    }
+
+    public class IncrementalArtistAlbumCollection :
+        System.Collections.ObjectModel.ObservableCollection<AlbumCollection>,
+        ISupportIncrementalLoading
+    {
+        private const int LOADSIZE = 10;
+        private List<string> albumUris = new List<string>();
+        private int next;
+        private CoreDispatcher dispatcher;
+        private volatile bool inProgress;
+
+        public IncrementalArtistAlbumCollection(IList<belsatec.metadata.proto.AlbumGroup> albumGroups, IList<belsatec.metadata.proto.AlbumGroup> singleGroups, CoreDispatcher dispatcher)
+        {
+            this.dispatcher = dispatcher;
+            foreach (var group in albumGroups.Concat(singleGroups))
+            {
+                foreach (var album in group.AlbumList)
+                {
+                    albumUris.Add(SpotUtils.gid2uri("album", album.Gid.ToByteArray()));
+                }
+            }
+        }
+
+        public bool HasMoreItems
+        {
+            get
+            {
+                if (inProgress)
+                {
+                    return false;
+                }
+                return next < albumUris.Count;
+            }
+        }
+
+        public async void ParseResults(object data)
+        {
+            Metadata m = IncrementalTrackCollection.ParseMetadata(data);
+            await dispatcher.RunAsync(CoreDispatcherPriority.Normal, delegate
+            {
+                SpotAPI spotAPI = SpotAPI.GetInstance();
+                foreach (var album in m.albums)
+                {
+                    AlbumCollection a = new AlbumCollection(album);
+                    a.SetAvailable(spotAPI.userinfo.country, spotAPI.userinfo.catalogue);
+                    if (a.Available)
+                    {
+                        Add(a);
+                    }
+                }
+                inProgress = false;
+            });
+        }
+
+        public Windows.Foundation.IAsyncOperation<LoadMoreItemsResult> LoadMoreItemsAsync(uint count)
+        {
+            return Task<LoadMoreItemsResult>.Run(() =>
+            {
+                SpotAPI spotAPI = SpotAPI.GetInstance();
+
+                if (spotAPI != null)
+                {
+                    inProgress = true;
+                    List<string> uris = albumUris.Skip(next).Take(LOADSIZE).ToList();
+                    next += uris.Count;
+                    spotAPI.getMetadata("album", uris, new SpotAPI.callback_func2(ParseResults));
+                }
+
+                return new LoadMoreItemsResult { Count = (uint)next };
+            }).AsAsyncOperation<LoadMoreItemsResult>();
+        }
+    }
+
     public class IncrementalSearchArtistCollection :
         System.Collections.ObjectModel.ObservableCollection<SearchArtistCollection>,
         ISupportIncrementalLoading

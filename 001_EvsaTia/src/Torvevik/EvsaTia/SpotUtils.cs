@@ -225,6 +225,16 @@ namespace Torvevik.EvsaTia
             }
 
         /// <summary>
+        /// The results of GetMetadataContentType
+        /// </summary>
+        public static class ContentType
+            {
+                public const int ALBUM = 0;
+                public const int ARTIST = 1;
+                public const int TRACK = 2;
+            }
+
+        /// <summary>
         /// Identify if a metadata request is for an album, artist, or track
         /// </summary>
         /// <param name="type">Raw content type bytes</param>

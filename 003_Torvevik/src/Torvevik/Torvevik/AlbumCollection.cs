@@ -98,7 +98,7 @@ namespace Torvevik
         {
             if (accountType.Equals("premium") || accountType.Equals("unlimited"))
             {
-               return Restriction.Types.Catalogue.PREMIUM;
+               return Restriction.Types.Catalogue.SUBSCRIPTION;
             }
             else
             {

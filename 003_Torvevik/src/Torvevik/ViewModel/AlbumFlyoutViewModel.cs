@@ -104,7 +104,7 @@ namespace Torvevik.ViewModel
         {
             if (data is string)
             {
-                Metadata md = new Metadata();
+                EvsaTia.Metadata md = new EvsaTia.Metadata();
 
                 IdResults1 response = IdResults1.FromJson((string)data); //result is a list in json
                 List<string> result = response.result;

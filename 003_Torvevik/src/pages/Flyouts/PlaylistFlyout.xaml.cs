@@ -17,6 +17,17 @@ namespace Torvevik
     public sealed partial class PlaylistFlyout : Page
     {
         private PlaylistFlyoutViewModel viewModel;
+
+        public PlaylistFlyout(string cover, string title, string description, string uri, int height, int width)
+        {
+            this.InitializeComponent();
+            Log.MetroEventSource.Log.PageView("PlaylistPage");
+            viewModel = new PlaylistFlyoutViewModel(title, description, cover, uri, width);
+            Height = height;
+            DataContext = viewModel;
+            Loaded += PlaylistFlyout_Loaded;
+            Window.Current.SizeChanged += Current_SizeChanged;
+        }
         
         ~PlaylistFlyout()
         {

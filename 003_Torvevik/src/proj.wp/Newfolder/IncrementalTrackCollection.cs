@@ -1,4 +1,3 @@
-using Torvevik.Resources;
 using Torvevik.EvsaTia;
 using Torvevik.EvsaTia.Responses;
 using System;
@@ -148,6 +147,11 @@ namespace Torvevik
 
         public void parseMetaData(object data)
         {
+            MetadataCallback(ParseMetadata(data));
+        }
+
+        public static Metadata ParseMetadata(object data)
+        {
             Metadata m = new Metadata();
             IdResults1 r = IdResults1.FromJson((string)data);
             var result = r.result;
@@ -209,7 +213,7 @@ namespace Torvevik
                 }
             }
 
-            MetadataCallback(m);
+            return m;
         }
 
         public async void MetadataCallback(object data)

@@ -260,7 +260,7 @@ namespace Torvevik.ViewModel
 
         private void UpdateStoryView()
         {
-            if (!Licensing.isLicensed(Application.Current.Resources["InAppFeature"] as String))
+            if (Licensing.isLicensed(Application.Current.Resources["InAppFeature"] as String))
             {
                 _storyItems.RemoveAds();
                 OnPropertyChanged("StoryItems");
@@ -358,13 +358,13 @@ namespace Torvevik.ViewModel
 
                         switch (SpotUtils.GetMetadataContentType(SpotUtils.GetBytes(r.StatusMessage)))
                         {
-                            case SpotUtils.MetadataContentType.Album:
+                            case SpotUtils.ContentType.ALBUM:
                                 m.albums.Add(belsatec.metadata.proto.Album.ParseFrom(binaryData));
                                 break;
-                            case SpotUtils.MetadataContentType.Artist:
+                            case SpotUtils.ContentType.ARTIST:
                                 m.artists.Add(belsatec.metadata.proto.Artist.ParseFrom(binaryData));
                                 break;
-                            case SpotUtils.MetadataContentType.Track:
+                            case SpotUtils.ContentType.TRACK:
                                 m.tracks.Add(belsatec.metadata.proto.Track.ParseFrom(binaryData));
                                 break;
                         }

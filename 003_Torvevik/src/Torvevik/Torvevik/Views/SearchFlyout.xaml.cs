@@ -39,7 +39,7 @@ namespace Torvevik
         {
             if (data is String)
             {
-                Metadata m = new Metadata();
+                EvsaTia.Metadata m = new EvsaTia.Metadata();
                 Torvevik.EvsaTia.Responses.IdResults1 response = Torvevik.EvsaTia.Responses.IdResults1.FromJson((String)data);
                 List<String> handler = response.result;
                 if (handler == null) { return; }
@@ -50,9 +50,9 @@ namespace Torvevik
                     byte[] contents = Convert.FromBase64String(handler[1]);
                     switch (SpotUtils.GetMetadataContentType(SpotUtils.GetBytes(header.StatusMessage)))
                     {
-                        case ContentType.Album: m.albums.Add(Album.ParseFrom(contents)); break;
-                        case ContentType.Artist: m.artists.Add(Artist.ParseFrom(contents)); break;
-                        case ContentType.Track: m.tracks.Add(belsatec.metadata.proto.Track.ParseFrom(contents)); break;
+                        case SpotUtils.ContentType.ALBUM: m.albums.Add(Album.ParseFrom(contents)); break;
+                        case SpotUtils.ContentType.ARTIST: m.artists.Add(Artist.ParseFrom(contents)); break;
+                        case SpotUtils.ContentType.TRACK: m.tracks.Add(belsatec.metadata.proto.Track.ParseFrom(contents)); break;
                         default: break;
                     }
                 }

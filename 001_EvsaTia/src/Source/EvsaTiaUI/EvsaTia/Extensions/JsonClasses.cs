@@ -321,7 +321,7 @@ namespace Torvevik.EvsaTia.Responses
         public Messages messages;
 
         [JsonProperty("album")]
-        public Album album;
+        public Album_app album;
 
         [JsonProperty("browse")]
         public Browse browse;
@@ -363,7 +363,7 @@ namespace Torvevik.EvsaTia.Responses
         public Revgen_modal revgen_modal;
 
         [JsonProperty("share")]
-        public Share share;
+        public Share_app share;
 
         [JsonProperty("trackset")]
         public Trackset trackset;
@@ -399,7 +399,7 @@ namespace Torvevik.EvsaTia.Responses
         public Radio radio;
 
         [JsonProperty("artist")]
-        public Artist artist;
+        public Artist_app artist;
 
         [JsonProperty("discover")]
         public Discover discover;
@@ -417,7 +417,7 @@ namespace Torvevik.EvsaTia.Responses
         public Brand_tunigo brand_tunigo;
 
         [JsonProperty("playlist")]
-        public Playlist playlist;
+        public Playlist_app playlist;
 
         [JsonProperty("col_union_rem_dialog")]
         public Col_union_rem_dialog col_union_rem_dialog;
@@ -452,7 +452,7 @@ namespace Torvevik.EvsaTia.Responses
 
     }
 
-    public class Album
+    public class Album_app
     {
         [JsonProperty("version")]
         public string version;
@@ -633,7 +633,7 @@ namespace Torvevik.EvsaTia.Responses
 
     }
 
-    public class Playlist
+    public class Playlist_app
     {
         [JsonProperty("version")]
         public string version;
@@ -703,7 +703,7 @@ namespace Torvevik.EvsaTia.Responses
 
     }
 
-    public class Share
+    public class Share_app
     {
         [JsonProperty("version")]
         public string version;
@@ -803,7 +803,7 @@ namespace Torvevik.EvsaTia.Responses
 
     }
 
-    public class Artist
+    public class Artist_app
     {
         [JsonProperty("version")]
         public string version;
