@@ -62,7 +62,7 @@ namespace Torvevik
             e.Handled = true;
         }
 
-        private void OnResuming(object sender, object e)
+        private async void OnResuming(object sender, object e)
         {
             Log.MetroEventSource.Log.Info("Resuming ...");
             SpotAPI spotAPI = SpotAPI.GetInstance();
@@ -70,7 +70,7 @@ namespace Torvevik
                 spotAPI = SpotAPI.CreateInstance();
             while (spotAPI.reconnectFlag)
             {
-                SpotUtils.Sleep(500);
+                await SpotUtils.Sleep(500);
             }
             spotAPI.reconnect(false);
         }
@@ -257,7 +257,6 @@ namespace Torvevik
             }
             else
             {
-                initialize();
 
                 if (args.PreviousExecutionState != ApplicationExecutionState.Running)
                 {

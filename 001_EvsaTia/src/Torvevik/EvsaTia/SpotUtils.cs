@@ -18,7 +18,7 @@ namespace Torvevik.EvsaTia
         /// Specific sleep method
         /// </summary>
         /// <param name="milliseconds">Time to sleep for</param>
-        public static async void Sleep(int milliseconds)
+        public static async Task Sleep(int milliseconds)
             {
                 await Task.Delay(TimeSpan.FromMilliseconds(milliseconds));
             }

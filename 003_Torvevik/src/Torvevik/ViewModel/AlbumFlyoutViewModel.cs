@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Input;
+using Windows.UI.Core;
 using Windows.UI.Xaml;
 
 namespace Torvevik.ViewModel
@@ -100,7 +101,7 @@ namespace Torvevik.ViewModel
             FlyoutWidth = width;
         }
 
-        public void CustomMetadataCallback(object data) 
+        public async void CustomMetadataCallback(object data) 
         {
             if (data is string)
             {
@@ -135,7 +136,11 @@ namespace Torvevik.ViewModel
                 if (md.albums.Count > 0)
                 {
                     album = new AlbumCollection(md.albums[0]);
-                    _albumTracks = new IncrementalTrackCollection(album.TrackList, Window.Current.Dispatcher);
+                    await sp.getDispatcher().RunAsync(CoreDispatcherPriority.Normal, () =>
+                    {
+                        _albumTracks = new IncrementalTrackCollection(album.TrackList, Window.Current.Dispatcher);
+                        OnPropertyChanged("AlbumTracks");
+                    });
                 }
             }
         }
