@@ -18,7 +18,7 @@ namespace Torvevik.EvsaTia
         /// Specific sleep method
         /// </summary>
         /// <param name="milliseconds">Time to sleep for</param>
-        public static async void Sleep(int milliseconds)
+        public static async Task Sleep(int milliseconds)
             {
                 await Task.Delay(TimeSpan.FromMilliseconds(milliseconds));
             }
@@ -222,6 +222,16 @@ namespace Torvevik.EvsaTia
                     }
 
                 return result.PadLeft(22, '0');
+            }
+
+        /// <summary>
+        /// The results of GetMetadataContentType
+        /// </summary>
+        public static class ContentType
+            {
+                public const int ALBUM = 0;
+                public const int ARTIST = 1;
+                public const int TRACK = 2;
             }
 
         /// <summary>
