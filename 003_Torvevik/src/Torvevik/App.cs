@@ -54,7 +54,7 @@ namespace Torvevik
             this.UnhandledException += App_UnhandledException;
         }
 
-        void App_UnhandledException(object sender, UnhandledExceptionEventArgs e)
+        void App_UnhandledException(object sender, Windows.UI.Xaml.UnhandledExceptionEventArgs e)
         {
             Exception ex = e.Exception;
             string hresult = "0x" + ex.HResult.ToString("X");
@@ -62,7 +62,7 @@ namespace Torvevik
             e.Handled = true;
         }
 
-        private void OnResuming(object sender, object e)
+        private async void OnResuming(object sender, object e)
         {
             Log.MetroEventSource.Log.Info("Resuming ...");
             SpotAPI spotAPI = SpotAPI.GetInstance();
@@ -70,7 +70,7 @@ namespace Torvevik
                 spotAPI = SpotAPI.CreateInstance();
             while (spotAPI.reconnectFlag)
             {
-                SpotUtils.Sleep(500);
+                await SpotUtils.Sleep(500);
             }
             spotAPI.reconnect(false);
         }
@@ -89,7 +89,7 @@ namespace Torvevik
             }
 
             Log.MetroEventSource.Log.InitTracker();
-            Version version = Package.Current.Id.Version;
+            PackageVersion version = Package.Current.Id.Version;
             string appVersion = version.Major + "." + version.Minor + "."
                             + version.Build + "." + version.Revision;
             var localSettings = ApplicationData.Current.LocalSettings;
@@ -257,7 +257,6 @@ namespace Torvevik
             }
             else
             {
-                initialize();
 
                 if (args.PreviousExecutionState != ApplicationExecutionState.Running)
                 {
