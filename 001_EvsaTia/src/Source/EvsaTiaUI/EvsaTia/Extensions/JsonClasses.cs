@@ -155,6 +155,9 @@ namespace Torvevik.EvsaTia.Responses
         [JsonProperty("appId")]
         public string appId;
 
+        [JsonProperty("credentials")]
+        public List<string> credentials;
+
     }
 
     public class Apps
