@@ -279,6 +279,14 @@ namespace Torvevik.EvsaTia
                 bool again = reconnectFlag;
                 userinfo = info;
                 username = info.user;
+                List<Action> waiting;
+                lock (queue)
+                    {
+                    ready = true;
+                    waiting = queue.ToList();
+                    queue.Clear();
+                    }
+                reconnectFlag = false;
                 if (accountTypeCallback != null) Safe(() => accountTypeCallback(again, info.catalogue));
                 if (!again)
                     {
@@ -290,14 +298,6 @@ namespace Torvevik.EvsaTia
                     timeOffset = SpotUtils.ToUnixTime(DateTime.Now) - TimeResponse.FromJson(t).result;
                     if (!again && miscCallback != null) Safe(() => miscCallback());
                     });
-                List<Action> waiting;
-                lock (queue)
-                    {
-                    ready = true;
-                    waiting = queue.ToList();
-                    queue.Clear();
-                    }
-                reconnectFlag = false;
                 waiting.ForEach(a => a());
                 });
             }
