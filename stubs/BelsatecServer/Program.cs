@@ -137,7 +137,7 @@ namespace BelsatecServer
             await c.Response.Body.WriteAsync(((System.IO.MemoryStream)w.BaseStream).ToArray());
         }
 
-        /// <summary>Last.fm API 2.0: track.updateNowPlaying, track.scrobble and track.love with a user's session key</summary>
+        /// <summary>Last.fm API 2.0: track.updateNowPlaying, track.scrobble and track.love, signed, with a user's session key</summary>
         async Task LastFm(HttpContext c)
         {
             var f = c.Request.HasFormContentType ? (await c.Request.ReadFormAsync()).ToDictionary(x => x.Key, x => x.Value.ToString())
@@ -145,8 +145,14 @@ namespace BelsatecServer
             string V(string k) => f.TryGetValue(k, out var v) ? v : f.TryGetValue(k + "[0]", out v) ? v : "";
             string method = V("method");
             User u = cat.users.Find(x => x.lastfm == V("sk"));
+            // the signature: every argument but api_sig and format, in name order, then the API key's secret, MD5 in hex
+            string signed = string.Concat(f.Where(x => x.Key != "api_sig" && x.Key != "format").OrderBy(x => x.Key, StringComparer.Ordinal).Select(x => x.Key + x.Value));
             XElement answer;
-            if (method != "track.updateNowPlaying" && method != "track.scrobble" && method != "track.love")
+            if (!cat.lastfm.TryGetValue(V("api_key"), out var secret))
+                answer = new XElement("error", new XAttribute("code", 10), "Invalid API key - You must be granted a valid key by last.fm");
+            else if (!Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(signed + secret))).Equals(V("api_sig"), StringComparison.OrdinalIgnoreCase))
+                answer = new XElement("error", new XAttribute("code", 13), "Invalid method signature supplied");
+            else if (method != "track.updateNowPlaying" && method != "track.scrobble" && method != "track.love")
                 answer = new XElement("error", new XAttribute("code", 3), "Invalid Method - No method with that name in this package");
             else if (u == null)
                 answer = new XElement("error", new XAttribute("code", 9), "Invalid session key - Please re-authenticate");

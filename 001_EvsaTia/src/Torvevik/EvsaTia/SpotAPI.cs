@@ -179,7 +179,7 @@ namespace Torvevik.EvsaTia
                 ClientWebSocket ws = new ClientWebSocket();
                 await ws.ConnectAsync(new Uri((server.Scheme == "https" ? "wss://" : "ws://") + JObject.Parse(aps)["ap_list"][0] + "/"), CancellationToken.None);
                 socket = ws;
-                Task receiving = Task.Run(() => Receive(ws));
+                Task.Run(() => Receive(ws));
                 Send("connect", r =>
                     {
                     if (IdResults2.FromJson(r).result != "ok") Fail("Wrong credentials");
@@ -194,7 +194,7 @@ namespace Torvevik.EvsaTia
         void Fail(string message)
             {
             reconnectFlag = false;
-            if (loginCallback != null) loginCallback(false, message);
+            if (loginCallback != null) Safe(() => loginCallback(false, message));
             }
 
         async Task Receive(ClientWebSocket ws)
