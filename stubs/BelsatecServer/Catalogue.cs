@@ -31,7 +31,7 @@ namespace BelsatecServer
         public List<Story> stories;
         public List<Station> stations;
         public AppConfig config;
-        public Dictionary<string, string> lastfm;
+        public Dictionary<string, string> lastfm, pages;
 
         /// <summary>Every list by its Mercury path: user/u/rootlist, user/u/starred, user/u/playlist/id</summary>
         public readonly ConcurrentDictionary<string, Playlist> lists = new ConcurrentDictionary<string, Playlist>();

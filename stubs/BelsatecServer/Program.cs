@@ -1,6 +1,6 @@
 // Stand-in for the Belsatec web-player back end (landing page, auth, access-point resolver, the WebSocket session with the
 // do_work challenge, sp/* commands, hm:// Mercury routes, Tunigo browse), the Last.fm scrobble API (/2.0/) and the
-// Torvevik config file (/torvevik/config.json). Every answer is computed from catalogue.json and in-memory state.
+// Torvevik config file and web pages (/torvevik/). Every answer is computed from catalogue.json and in-memory state.
 //
 // Choices the client code leaves open (gaps/spotapi.md §5), made once, the same here and in SpotAPI:
 // - time: `sp/time []` -> unix seconds; concurrent use: the push ["concurrent_use"] to the session whose stream was taken;
@@ -103,11 +103,16 @@ namespace BelsatecServer
             });
             app.MapGet("/ap", c => Json(c, new { ap_list = new[] { c.Request.Host.Value } }));
             app.MapGet("/audio/{file}", Audio);
-            app.MapGet("/torvevik/{file}", c =>
+            app.MapGet("/torvevik/{file?}", c =>
             {
-                // MessageUrl + package version: "config.json?v=1.2.0.0" or "config.json1.2.0.0"
-                string file = (string)c.Request.RouteValues["file"], version = c.Request.Query["v"].ToString();
-                if (!file.StartsWith("config.json")) { c.Response.StatusCode = 404; return Task.CompletedTask; }
+                // MessageUrl + package version: "config.json?v=1.2.0.0" or "config.json1.2.0.0"; else the app's web pages (HomeUrl, PrivacyUrl)
+                string file = (string)c.Request.RouteValues["file"] ?? "", version = c.Request.Query["v"].ToString();
+                if (!file.StartsWith("config.json"))
+                {
+                    c.Response.ContentType = "text/html";
+                    if (!cat.pages.TryGetValue(file, out var page)) c.Response.StatusCode = 404;
+                    return c.Response.WriteAsync("<html><body>" + (page ?? "<h1>Not found</h1>") + "</body></html>");
+                }
                 if (version.Length == 0) version = file.Substring(11);
                 var k = cat.config;
                 bool old = Version.TryParse(version, out var v) && v < Version.Parse(k.latest);
