@@ -220,7 +220,7 @@ namespace BelsatecServer
             if (space == "genres")
             {
                 var items = cat.categories.Skip(page * perPage).Take(perPage).Select(c => new T.GenreItem { genre = new T.Category { id = c.templateName, name = c.name,
-                    templateName = c.templateName, type = "genre", numberPlaylists = c.playlists.Count, iconUrl = Catalogue.Image(c.templateName) } }).ToList();
+                    templateName = c.templateName, type = "genre", numberPlaylists = c.playlists.Count, iconUrl = "http://" + host + "/image/unbranded/" + Catalogue.Image(c.templateName) } }).ToList();
                 json = new T.CategoryResponse { httpResponseCode = 200, space = space, @params = prm, totalItems = cat.categories.Count, numItems = items.Count, items = items }.Serialize();
             }
             else if (cat.categories.Find(c => c.templateName == space) is Category category)

@@ -1,5 +1,5 @@
 // Stand-in for the Belsatec web-player back end (landing page, auth, access-point resolver, the WebSocket session with the
-// do_work challenge, sp/* commands, hm:// Mercury routes, Tunigo browse), the Last.fm scrobble API (/2.0/) and the
+// do_work challenge, sp/* commands, hm:// Mercury routes, Tunigo browse, the image CDN), the Last.fm scrobble API (/2.0/) and the
 // Torvevik config file and web pages (/torvevik/). Every answer is computed from catalogue.json and in-memory state.
 //
 // Choices the client code leaves open (gaps/spotapi.md §5), made once, the same here and in SpotAPI:
@@ -103,6 +103,7 @@ namespace BelsatecServer
             });
             app.MapGet("/ap", c => Json(c, new { ap_list = new[] { c.Request.Host.Value } }));
             app.MapGet("/audio/{file}", Audio);
+            app.MapGet("/image/{size}/{file}", Image);
             app.MapGet("/torvevik/{file?}", c =>
             {
                 // MessageUrl + package version: "config.json?v=1.2.0.0" or "config.json1.2.0.0"; else the app's web pages (HomeUrl, PrivacyUrl)
@@ -140,6 +141,21 @@ namespace BelsatecServer
             for (int i = 0; i < n; i++) w.Write((byte)(128 + 60 * Math.Sin(2 * Math.PI * hz * i / 8000)));
             c.Response.ContentType = "audio/wav";
             await c.Response.Body.WriteAsync(((System.IO.MemoryStream)w.BaseStream).ToArray());
+        }
+
+        /// <summary>The image CDN: a 64x64 BMP in a colour taken from the file id, for the images the catalogue names</summary>
+        Task Image(HttpContext c)
+        {
+            string file = (string)c.Request.RouteValues["file"];
+            var keys = cat.artists.Select(x => x.id).Concat(cat.albums.Select(x => x.id)).Concat(cat.playlists.Select(x => x.id))
+                .Concat(cat.stations.Select(x => x.id)).Concat(cat.categories.Select(x => x.templateName)).Concat(cat.tracks.Select(x => x.id));
+            if (!keys.Any(k => Catalogue.Image(k) == file)) { c.Response.StatusCode = 404; return Task.CompletedTask; }
+            byte[] id = Convert.FromHexString(file), bmp = new byte[54 + 64 * 64 * 3];
+            BitConverter.GetBytes(0x4D42).CopyTo(bmp, 0); BitConverter.GetBytes(bmp.Length).CopyTo(bmp, 2); bmp[10] = 54; bmp[14] = 40;
+            bmp[18] = bmp[22] = 64; bmp[26] = 1; bmp[28] = 24;
+            for (int i = 54; i < bmp.Length; i++) bmp[i] = id[(i - 54) % 3];
+            c.Response.ContentType = "image/bmp";
+            return c.Response.Body.WriteAsync(bmp).AsTask();
         }
 
         /// <summary>Last.fm API 2.0: track.updateNowPlaying, track.scrobble and track.love, signed, with a user's session key</summary>

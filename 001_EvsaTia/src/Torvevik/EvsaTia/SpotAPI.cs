@@ -36,6 +36,11 @@ namespace Torvevik.EvsaTia
         /// </summary>
         public static string ServerUrl { get; set; } = "http://127.0.0.1:5100/";
 
+        /// <summary>
+        /// Base address of the cover and portrait images (the image CDN, on the same server): ImageUrl + size + "/" + file id
+        /// </summary>
+        public static string ImageUrl { get { return ServerUrl + "image/"; } }
+
         static SpotAPI instance;
 
         public UserInfo userinfo;

@@ -83,7 +83,7 @@ namespace Torvevik.EvsaTia.Responses.TunigoResponsess
 
         public string imageUrl { get
             {
-                return image.Length > 0 ? "https://d3rt1990lpmkn.cloudfront.net/unbranded/" + image : "";
+                return image.Length > 0 ? SpotAPI.ImageUrl + "unbranded/" + image : "";
             }
         }
 
