@@ -15,7 +15,9 @@ using R = belsatec.radio.proto;
 
 namespace Torvevik.Tests
 {
-    /// <summary>SpotAPI against the stand-in Belsatec server (catalogue.json), one fresh server per test</summary>
+    /// <summary>SpotAPI against the stand-in Belsatec server (catalogue.json), one fresh server per test; tests elsewhere that set
+    /// SpotAPI.ServerUrl join this collection so that they do not run at the same time</summary>
+    [Collection("BelsatecServer")]
     public class SpotApiTests : IDisposable
     {
         readonly WebApplication server = BelsatecServer.Program.Start("http://127.0.0.1:0");

@@ -11,7 +11,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using belsatec.playlist4.proto;
 using belsatec.radio.proto;
-using Google.ProtocolBuffers;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Torvevik.EvsaTia.Responses;
