@@ -113,7 +113,9 @@ namespace Torvevik.Tests
             Assert.Empty(tracks.albums);
             Assert.Equal(new[] { "Light Breeze" }, Search("light", "tracks", 2).tracks.Select(t => t.title));
             Assert.Equal(BelsatecServer.Catalogue.Hex("t1"), tracks.tracks.First().id);
-            Assert.Equal("Nordlys", Search("nord", "artists", 0).artists.Single().name);
+            var artists = Search("nord", "artists", 0);
+            Assert.Equal("Nordlys", artists.artists.Single().name);
+            Assert.Equal(0, artists.totaltracks);
             Assert.Equal("Polar Night", Search("polar", "albums", 0).albums.Single().name);
             Assert.Equal(new[] { "Nordic Chill", "Nordic Pop" }, Search("nordic", "playlists", 0).playlists.Select(p => p.name));
         }

@@ -162,8 +162,9 @@ namespace BelsatecServer
             var albums = cat.albums.Where(a => M(a.name)).ToList();
             var artists = cat.artists.Where(a => M(a.name)).ToList();
             var playlists = cat.lists.Values.Where(p => M(p.name)).OrderBy(p => p.name).ToList();
-            var r = new XElement("result", E("total-artists", artists.Count), E("total-albums", albums.Count),
-                E("total-tracks", tracks.Count), E("total-playlists", playlists.Count));
+            // totals of the asked types only: the app's artist, album and playlist lists stop on total-tracks 0
+            var r = new XElement("result", (mask & 4) != 0 ? E("total-artists", artists.Count) : null, (mask & 2) != 0 ? E("total-albums", albums.Count) : null,
+                (mask & 1) != 0 ? E("total-tracks", tracks.Count) : null, (mask & 8) != 0 ? E("total-playlists", playlists.Count) : null);
             XElement Restrictions(string countries, List<string> catalogues) => E("restrictions", countries == null && catalogues == null ? null :
                 new XElement("restriction", new XAttribute("catalogues", string.Join(",", catalogues ?? new List<string> { "premium", "free" })),
                     new XAttribute("allowed", countries == null ? "" : string.Join(",", Countries(countries)))));

@@ -522,6 +522,7 @@ namespace Torvevik.EvsaTia
 
         public void set_starred(string track, bool starred)
             {
+            if (track == null) return; // nothing played yet
             Func<string> list = () => "hm://playlist/user/" + username + "/starred?syncpublished=1";
             Edit(starred ? "ADD" : "REMOVE", list, r =>
                 Call(playlistCountCallback, new KeyValuePair<string, int>("belsatec:user:" + username + ":starred", starred ? 1 : -1)), track);
