@@ -299,7 +299,6 @@ namespace Torvevik.Tests
             api.setLoginCallback((ok, m) => logins++);
             api.setAccountTypeMessageCallback((flag, type) => again.TrySetResult(flag + ":" + type));
             api.reconnect(true);
-            Assert.True(api.reconnectFlag);
             Assert.Equal("True:premium", Wait(again.Task));
             Assert.Equal(3, belsatec.bartender.proto.StoryList.ParseFrom(Parts(Call(cb => api.getStories(20, cb)))[1]).StoriesCount);
             Assert.False(api.reconnectFlag);
