@@ -1,8 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
+using belsatec.metadata.proto;
+using Google.ProtocolBuffers;
 using Torvevik;
 using Torvevik.Utils;
 using Xunit;
+using Catalogue = belsatec.metadata.proto.Restriction.Types.Catalogue;
 
 namespace Torvevik.Tests
 {
@@ -58,6 +61,67 @@ namespace Torvevik.Tests
         {
             Assert.Equal("Abba & friends\nSee more", HTMLRemover.StripHTML("<p>Abba &amp; friends</p><a href=\"belsatec:artist:1\">See more</a>"));
             Assert.Equal("", HTMLRemover.StripHTML(null));
+        }
+    
+        static Restriction.Builder Streaming(string allowed, string forbidden, params Catalogue[] catalogues)
+        {
+            var r = Restriction.CreateBuilder().SetType(Restriction.Types.Type.STREAMING);
+            if (allowed != null)
+                r.SetCountriesAllowed(allowed);
+            if (forbidden != null)
+                r.SetCountriesForbidden(forbidden);
+            foreach (var c in catalogues)
+                r.AddCatalogue(c);
+            return r;
+        }
+
+        static Track.Builder Track(byte gid, Restriction.Builder restriction, bool mp3 = true)
+        {
+            var t = belsatec.metadata.proto.Track.CreateBuilder().SetGid(ByteString.CopyFrom(new byte[] { gid })).AddRestriction(restriction);
+            if (mp3)
+                t.AddFile(AudioFile.CreateBuilder().SetFileId(ByteString.CopyFrom(new byte[] { 0xf0, gid })).SetFormat(AudioFile.Types.Format.MP3_160));
+            return t;
+        }
+
+        [Fact]
+        public void TrackIsPlayableWhereCountryAndCatalogueAllowItOrAnAlternativeIs()
+        {
+            var track = new TrackCollection(Track(1, Streaming("NOSE", null, Catalogue.SUBSCRIPTION)).Build());
+            track.SetAvailable("SE", "premium");
+            Assert.True(track.Available);
+            Assert.Equal("mp3160", track.AvailableFormat);
+            Assert.Equal("01".PadLeft(32, '0'), track.id);
+            track.SetAvailable("DK", "premium");
+            Assert.False(track.Available);
+            track.SetAvailable("NO", "free");
+            Assert.False(track.Available);
+
+            var forbidden = new TrackCollection(Track(2, Streaming(null, "DKFI", Catalogue.AD, Catalogue.SUBSCRIPTION)).Build());
+            forbidden.SetAvailable("FI", "free");
+            Assert.False(forbidden.Available);
+            forbidden.SetAvailable("NO", "free");
+            Assert.True(forbidden.Available);
+
+            var noMp3 = new TrackCollection(Track(3, Streaming("NO", null), false).Build());
+            noMp3.SetAvailable("NO", "premium");
+            Assert.False(noMp3.Available);
+
+            var withAlternative = new TrackCollection(Track(4, Streaming("SE", null)).AddAlternative(Track(5, Streaming("NO", null))).Build());
+            withAlternative.SetAvailable("NO", "premium");
+            Assert.True(withAlternative.Available);
+            Assert.Equal("05".PadLeft(32, '0'), withAlternative.id);
+        }
+
+        [Fact]
+        public void AlbumIsAvailableWhereCountryAndCatalogueAllowIt()
+        {
+            var album = new AlbumCollection(Album.CreateBuilder().AddRestriction(Streaming("NO", null, Catalogue.SUBSCRIPTION)).Build());
+            album.SetAvailable("NO", "unlimited");
+            Assert.True(album.Available);
+            album.SetAvailable("NO", "free");
+            Assert.False(album.Available);
+            album.SetAvailable("SE", "premium");
+            Assert.False(album.Available);
         }
     }
 }

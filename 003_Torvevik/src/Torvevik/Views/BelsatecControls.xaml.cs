@@ -202,7 +202,7 @@ namespace Torvevik
                             Menu menu = new Menu();
 
                             // Add artist suggestion
-                            foreach (Artist artist in suggest.ArtistList)
+                            foreach (global::EvsaTia.Artist artist in suggest.ArtistList)
                             {
                                 MenuItem item = new MenuItem();
                                 item.Tapped += SuggestionTapped;
@@ -214,7 +214,7 @@ namespace Torvevik
                             }
 
                             // Add album suggestion
-                            foreach (Album album in suggest.AlbumList)
+                            foreach (global::EvsaTia.Album album in suggest.AlbumList)
                             {
                                 MenuItem item = new MenuItem();
                                 item.Tapped += SuggestionTapped;
@@ -226,7 +226,7 @@ namespace Torvevik
                             }
 
                             // Add tracks suggestion
-                            foreach (global::Track track in suggest.TrackList)
+                            foreach (global::EvsaTia.Track track in suggest.TrackList)
                             {
                                 MenuItem item = new MenuItem();
                                 item.Tapped += SuggestionTapped;
