@@ -11,6 +11,13 @@ namespace Torvevik
         public string referrer = "";
         public string source = "";
 
+        public TrackDetails()
+        {
+            lid = "";
+            tid = "";
+            uri = "";
+        }
+
         public void SetTrackUri(TrackUri trackUri)
         {
             lid = trackUri.lid;

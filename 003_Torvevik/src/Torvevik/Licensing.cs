@@ -13,6 +13,7 @@ namespace Torvevik
     public static class Licensing
     {
         private static volatile bool initialized;
+        private static Action licenseChanged;
 
         private static string Setting(string key)
         {
@@ -26,6 +27,9 @@ namespace Torvevik
                 await CurrentApp.InitializeLicensing(Setting("LicenceEndpoint"), Setting("LicenceDistributionId"), Setting("LicencePassword"),
                     e => Log.MetroEventSource.Log.Error("Licensing: " + e.Message));
                 initialized = true;
+                // the licences were read as absent until now
+                if (licenseChanged != null)
+                    licenseChanged();
             }
             catch (Exception e)
             {
@@ -68,6 +72,7 @@ namespace Torvevik
 
         public static void SetLicenseChangedCallback(Action callback)
         {
+            licenseChanged = callback;
             CurrentApp.LicensingInformationChanged += () => callback();
         }
     }
