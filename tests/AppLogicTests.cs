@@ -1,15 +1,21 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using belsatec.metadata.proto;
 using Google.ProtocolBuffers;
+using Jint;
 using Torvevik;
+using Torvevik.EvsaTia;
+using Torvevik.EvsaTia.Responses;
 using Torvevik.Utils;
 using Xunit;
 using Catalogue = belsatec.metadata.proto.Restriction.Types.Catalogue;
 
 namespace Torvevik.Tests
 {
-    // The app's plain logic, as its pages use it (the pages themselves need Windows).
+    // The app's plain logic, as its pages use it (the pages themselves need Windows). SpotAPI.ServerUrl is static:
+    // one server test at a time, with SpotApiTests.
+    [Collection("BelsatecServer")]
     public class AppLogicTests
     {
         static List<int> DealRound(Shuffle deck)
@@ -122,6 +128,67 @@ namespace Torvevik.Tests
             Assert.False(album.Available);
             album.SetAvailable("SE", "premium");
             Assert.False(album.Available);
+        }
+    
+        // the stand-in Belsatec server on a free port, SpotAPI pointed at it and logged in as the app logs in
+        static Microsoft.AspNetCore.Builder.WebApplication StartServerAndLogIn(SpotAPI api)
+        {
+            var server = BelsatecServer.Program.Start("http://127.0.0.1:0");
+            SpotAPI.ServerUrl = server.Urls.First() + "/";
+            var done = new TaskCompletionSource<bool>();
+            api.setComputeCallback(js => api.sendResult(new Engine().Execute("function compute(){" + js + "}").Invoke("compute").AsString()));
+            api.setLoginCallback((ok, message) => done.TrySetResult(ok));
+            api.auth("anna", "fjord");
+            Assert.True(done.Task.Wait(10000) && done.Task.Result);
+            return server;
+        }
+
+        [Fact]
+        public void ScrobblerSendsNowPlayingScrobbleAndLoveInTheAccountsLastFmSession()
+        {
+            var api = SpotAPI.CreateInstance();
+            Scrobbler.getLastFmSession();
+            Assert.False(Scrobbler.scrobble("Nordlys", "Northern Lights").Result);
+            var server = StartServerAndLogIn(api);
+            try
+            {
+                Scrobbler.ApiUrl = SpotAPI.ServerUrl + "2.0/";
+                Scrobbler.getLastFmSession();
+                Assert.True(Scrobbler.updateNowPlaying("Nordlys", "Northern Lights").Result);
+                Assert.True(Scrobbler.scrobble("Nordlys", "Northern Lights").Result);
+                Assert.True(Scrobbler.loveTrack("Nordlys", "Northern Lights").Result);
+                Assert.False(Scrobbler.scrobble("", "Northern Lights").Result);
+            }
+            finally
+            {
+                server.DisposeAsync().AsTask().Wait();
+            }
+        }
+
+        [Fact]
+        public void SearchReplyOfTheServerGivesTheAppsSearchItems()
+        {
+            var api = new SpotAPI();
+            var server = StartServerAndLogIn(api);
+            try
+            {
+                var reply = new TaskCompletionSource<object>();
+                api.Search("breeze", "tracks", 10, 0, data => reply.TrySetResult(data));
+                Assert.True(reply.Task.Wait(10000));
+                SearchResponses responses = SearchResponses.ParseFromXml(IdResults2.FromJson((string)reply.Task.Result));
+                Assert.Equal(2, responses.totaltracks);
+                var items = responses.tracks.Select(t => new SearchTrackCollection(t)).ToList();
+                Assert.Equal(new[] { "Light Breeze", "Sea Breeze" }, items.Select(i => i.Song).OrderBy(n => n));
+                var sea = items.Single(i => i.Song == "Sea Breeze");
+                Assert.Equal("Havbris Trio", sea.Artist);
+                Assert.Equal("Sea Breeze Sessions", sea.Album);
+                Assert.Equal("04:36", sea.Duration);
+                Assert.Equal(BelsatecServer.Catalogue.Hex("t8"), SpotUtils.uri2id(SpotUtils.id2uri("track", sea.id)));
+            }
+            finally
+            {
+                server.DisposeAsync().AsTask().Wait();
+            }
         }
     }
 }
