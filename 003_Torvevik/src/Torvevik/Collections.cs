@@ -201,7 +201,7 @@ namespace Torvevik
                     {
                         SearchResponses responses = SearchResponses.ParseFromXml(results);
 
-                        total = responses.totaltracks;
+                        total = responses.totalartists;
                         foreach (SearchArtist e in responses.artists)
                         {
                             if (!explicitFilter.IsExplicit(e.name))
@@ -210,7 +210,7 @@ namespace Torvevik
                             }
                             total--;
                         }
-                        offset += responses.tracks.Count();
+                        offset += responses.artists.Count();
                         inProgress = false;
                     }
                 });
@@ -276,7 +276,7 @@ namespace Torvevik
                     {
                         SearchResponses responses = SearchResponses.ParseFromXml(results);
 
-                        total = responses.totaltracks;
+                        total = responses.totalalbums;
                         foreach (SearchAlbum e in responses.albums)
                         {
                             if (!explicitFilter.IsExplicit(e.name))
@@ -285,7 +285,7 @@ namespace Torvevik
                             }
                             total--;
                         }
-                        offset += responses.tracks.Count();
+                        offset += responses.albums.Count();
                         inProgress = false;
                     }
                 });
@@ -351,7 +351,7 @@ namespace Torvevik
                     {
                         SearchResponses responses = SearchResponses.ParseFromXml(results);
 
-                        total = responses.totaltracks;
+                        total = responses.totalplaylists;
                         foreach (SearchPlayList e in responses.playlists)
                         {
                             if (!explicitFilter.IsExplicit(e.name))
@@ -360,7 +360,7 @@ namespace Torvevik
                             }
                             total--;
                         }
-                        offset += responses.tracks.Count();
+                        offset += responses.playlists.Count();
                         inProgress = false;
                     }
                 });
