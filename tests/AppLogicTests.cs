@@ -190,5 +190,31 @@ namespace Torvevik.Tests
                 server.DisposeAsync().AsTask().Wait();
             }
         }
+    
+        [Fact]
+        public void PlaylistTracksFromTheServerAreParsedAndPlayableByTheUsersCountryAndCatalogue()
+        {
+            var api = new SpotAPI();
+            var server = StartServerAndLogIn(api);
+            try
+            {
+                var uris = new[] { "t5", "t6", "t9" }.Select(t => SpotUtils.id2uri("track", BelsatecServer.Catalogue.Hex(t))).ToList();
+                var reply = new TaskCompletionSource<object>();
+                api.getMetadata("track", uris, data => reply.TrySetResult(data));
+                Assert.True(reply.Task.Wait(10000));
+                var tracks = IncrementalTrackCollection.ParseMetadata(reply.Task.Result).tracks.Select(t => new TrackCollection(t)).ToList();
+                Assert.Equal(new[] { "Wind Song", "Mountain Light", "Storm Warning" }, tracks.Select(t => t.Song));
+                foreach (var t in tracks)
+                    t.SetAvailable(api.userinfo.country, api.userinfo.catalogue);
+                // anna: Norway, premium; Storm Warning is for Sweden and Denmark only
+                Assert.Equal(new[] { true, true, false }, tracks.Select(t => t.Available));
+                tracks[1].SetAvailable("NO", "free");
+                Assert.False(tracks[1].Available);
+            }
+            finally
+            {
+                server.DisposeAsync().AsTask().Wait();
+            }
+        }
     }
 }
