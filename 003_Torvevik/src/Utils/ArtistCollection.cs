@@ -44,7 +44,7 @@ namespace Torvevik
                     if (image != null && image.HasFileId)
                     {
                         string width = image.Width > 300 ? "unbranded" : ""+image.Width;
-                        cover = "https://d3rt1990lpmkn.cloudfront.net/" + width + "/" + SpotUtils.gid2id(image.FileId);
+                        cover = SpotAPI.ImageUrl + width + "/" + SpotUtils.gid2id(image.FileId);
                     }
                 }
                 return cover;

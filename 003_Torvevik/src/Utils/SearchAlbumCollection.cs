@@ -26,7 +26,7 @@ namespace Torvevik
             {
                 string cover = "ms-appx:///Assets/Disc.png";
                 if (album.coverlarge.Length > 0)
-                    cover = "https://d3rt1990lpmkn.cloudfront.net/unbranded/" + album.coverlarge;
+                    cover = EvsaTia.SpotAPI.ImageUrl + "unbranded/" + album.coverlarge;
                 return cover;
             }
         }

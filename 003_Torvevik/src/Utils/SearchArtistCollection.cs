@@ -44,7 +44,7 @@ namespace Torvevik
                     {
                         string width = portrait.width > 300 ? "unbranded" : "" + portrait.width;
 
-                        cover = "https://d3rt1990lpmkn.cloudfront.net/" + width + "/" + portrait.id;
+                        cover = EvsaTia.SpotAPI.ImageUrl + width + "/" + portrait.id;
                     }
                 }
                 return cover;

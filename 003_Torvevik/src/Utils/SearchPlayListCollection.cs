@@ -19,7 +19,7 @@ namespace Torvevik
             {
                 string cover = "ms-appx:///Assets/Playlist.png";
                 if (playlist.imagelarge.Length > 0)
-                    cover = "https://d3rt1990lpmkn.cloudfront.net/unbranded/" + playlist.imagelarge;
+                    cover = EvsaTia.SpotAPI.ImageUrl + "unbranded/" + playlist.imagelarge;
                 return cover;
             }
         }

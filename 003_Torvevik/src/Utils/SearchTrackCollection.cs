@@ -45,7 +45,7 @@ namespace Torvevik
             {
                 string cover = "";
                 if (track.coverlarge.Length > 0)
-                    cover = "https://d3rt1990lpmkn.cloudfront.net/unbranded/" + track.coverlarge;
+                    cover = EvsaTia.SpotAPI.ImageUrl + "unbranded/" + track.coverlarge;
                 return cover;
             }
         }

@@ -21,13 +21,13 @@ namespace Torvevik
                 {
                     string[] parts = station.ImageUri.Split(':');
                     if (parts.Length > 0)
-                        image = "https://d3rt1990lpmkn.cloudfront.net/unbranded/" + parts[parts.Length - 1];
+                        image = EvsaTia.SpotAPI.ImageUrl + "unbranded/" + parts[parts.Length - 1];
                 }
                 else if (station.TitleUri.Length > 0)
                 {
                     string[] parts = station.TitleUri.Split(':');
                     if (parts.Length > 0)
-                        image = "https://d3rt1990lpmkn.cloudfront.net/unbranded/" + parts[parts.Length - 1];
+                        image = EvsaTia.SpotAPI.ImageUrl + "unbranded/" + parts[parts.Length - 1];
                 }
                 return image;
             }

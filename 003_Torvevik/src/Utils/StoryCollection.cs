@@ -94,7 +94,7 @@ namespace Torvevik
                 if (_image == null)
                     GetLargestImage();
                 if (_image != null && _image.HasFileId)
-                    image = "https://d3rt1990lpmkn.cloudfront.net/unbranded/" + _image.FileId;
+                    image = EvsaTia.SpotAPI.ImageUrl + "unbranded/" + _image.FileId;
                 return image;
             }
         }

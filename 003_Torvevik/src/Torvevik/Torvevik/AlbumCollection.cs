@@ -52,7 +52,7 @@ namespace Torvevik
                     if (coverImage != null && coverImage.HasFileId)
                     {
                         String size = (coverImage.Width > 300) ? "unbranded" : coverImage.Width+"";
-                        img = "https://d3rt1990lpmkn.cloudfront.net/" + size + "/"
+                        img = SpotAPI.ImageUrl + size + "/"
                                 + SpotUtils.gid2id(coverImage.FileId);
                     }
                 }

@@ -97,7 +97,7 @@ namespace Torvevik.ViewModel
                 }
                 string b = maxImg == null ? "" : (maxImg.Width > 300 ? "unbranded" : maxImg.Width + "");
                 if (maxImg != null && maxImg.HasFileId)
-                    ArtistPortrait = "https://d3rt1990lpmkn.cloudfront.net/" + b + "/" + SpotUtils.gid2id(maxImg.FileId);
+                    ArtistPortrait = SpotAPI.ImageUrl + b + "/" + SpotUtils.gid2id(maxImg.FileId);
                 else
                     ArtistPortrait = "ms-appx:///Assets/Artist.png";
             }
