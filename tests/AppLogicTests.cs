@@ -183,6 +183,7 @@ namespace Torvevik.Tests
                 Assert.Equal("Havbris Trio", sea.Artist);
                 Assert.Equal("Sea Breeze Sessions", sea.Album);
                 Assert.Equal("04:36", sea.Duration);
+                Assert.Equal(SpotAPI.ImageUrl + "unbranded/" + BelsatecServer.Catalogue.Image("al3"), sea.AlbumCover);
                 Assert.Equal(BelsatecServer.Catalogue.Hex("t8"), SpotUtils.uri2id(SpotUtils.id2uri("track", sea.id)));
             }
             finally

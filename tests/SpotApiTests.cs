@@ -225,9 +225,11 @@ namespace Torvevik.Tests
             LogIn(api: api);
             var stories = belsatec.bartender.proto.StoryList.ParseFrom(Parts(Wait(reply.Task))[1]);
             Assert.Equal(3, stories.StoriesCount);
-            var story = stories.GetStories(0);
-            Assert.Equal("Because you listened to Nordlys", string.Format(story.ReasonText.Text, story.ReasonText.FieldsList.Select(f => f.Text).ToArray()));
-            Assert.Equal(SpotUtils.id2uri("album", BelsatecServer.Catalogue.Hex("al2")), story.RecommendedItem.Uri);
+            // as the app's story tile reads it
+            var story = new StoryCollection { story = stories.GetStories(0) };
+            Assert.Equal("Because you listened to Nordlys", story.Reason);
+            Assert.Equal("New folk from the mountains.", story.Summary);
+            Assert.Equal(SpotUtils.id2uri("album", BelsatecServer.Catalogue.Hex("al2")), story.story.RecommendedItem.Uri);
         }
 
         [Fact]

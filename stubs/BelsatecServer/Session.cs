@@ -174,7 +174,7 @@ namespace BelsatecServer
             if ((mask & 2) != 0)
                 r.Add(E("albums", albums.Skip(offset).Take(max).Select(a => E("album", new object[] { E("id", Catalogue.Hex(a.id)), E("name", a.name),
                     E("artist-id", Catalogue.Hex(a.artist)), E("artist-name", cat.Artist(a.artist).name), E("album-type", a.type),
-                    E("cover", Catalogue.Image(a.id)), E("popularity", 50), Restrictions(null, null) }))));
+                    E("cover", Catalogue.Image(a.id)), E("cover-large", Catalogue.Image(a.id)), E("popularity", 50), Restrictions(null, null) }))));
             if ((mask & 1) != 0)
                 r.Add(E("tracks", tracks.Skip(offset).Take(max).Select(t =>
                 {
@@ -182,13 +182,13 @@ namespace BelsatecServer
                     var ar = cat.Artist(t.artists[0]);
                     return E("track", new object[] { E("id", Catalogue.Hex(t.id)), E("title", t.name), E("album", al.name), E("album-id", Catalogue.Hex(al.id)),
                         E("album-artist", cat.Artist(al.artist).name), E("album-artist-id", Catalogue.Hex(al.artist)), E("artist", ar.name),
-                        E("artist-id", Catalogue.Hex(ar.id)), E("cover", Catalogue.Image(al.id)), E("length", t.duration), E("popularity", t.popularity),
+                        E("artist-id", Catalogue.Hex(ar.id)), E("cover", Catalogue.Image(al.id)), E("cover-large", Catalogue.Image(al.id)), E("length", t.duration), E("popularity", t.popularity),
                         E("track-number", t.number), E("year", al.year), E("files", t.files.Select(f => new XElement("file",
                             new XAttribute("id", Catalogue.File(t, f)), new XAttribute("format", f)))), Restrictions(t.countries, t.catalogues) });
                 })));
             if ((mask & 8) != 0)
                 r.Add(E("playlists", playlists.Skip(offset).Take(max).Select(p => E("playlist", new object[] { E("uri", p.uri), E("name", p.name),
-                    E("image", Catalogue.Image(p.id)) }))));
+                    E("image", Catalogue.Image(p.id)), E("image-large", Catalogue.Image(p.id)) }))));
             return r.ToString();
         }
     }
