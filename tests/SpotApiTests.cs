@@ -268,6 +268,8 @@ namespace Torvevik.Tests
             Assert.Equal("Nordlys", s.ArtistList.Single().Name);
             Assert.Equal("Northern Lights", s.TrackList.Single().Name);
             Assert.Empty(s.AlbumList);
+            // the search box's text as typed, escaped in the suggest uri
+            Assert.Equal("Northern Lights", global::Suggestions.ParseFrom(Parts(Call(cb => api.GetSuggestions("northern l", cb)))[1]).TrackList.Single().Name);
         }
 
         [Fact]

@@ -73,7 +73,7 @@ namespace BelsatecServer
                             .SetImageUri("belsatec:image:" + Catalogue.Image(s.id)).SetLastListen(0));
                     return (200, "vnd.belsatec/radio-stationlist", list.Build().ToByteArray());
                 case "suggest" when p.Length == 2:
-                    return (200, "vnd.belsatec/suggest", Suggest(p[1]));
+                    return (200, "vnd.belsatec/suggest", Suggest(Uri.UnescapeDataString(p[1])));
                 case "tunigo" when p.Length == 4 && p[1] == "v3" && p[2] == "space":
                     return Tunigo(p[3], Q("page", 0), Q("per_page", 25), q);
             }
@@ -201,10 +201,10 @@ namespace BelsatecServer
             return b.Build().ToByteArray();
         }
 
-        /// <summary>Artists, albums and tracks with a word starting with the query</summary>
+        /// <summary>Artists, albums and tracks whose name, from the start of a word on, begins with the query (as typed, spaces too)</summary>
         byte[] Suggest(string query)
         {
-            bool M(string name) => name.Split(' ').Any(w => w.StartsWith(query, StringComparison.OrdinalIgnoreCase));
+            bool M(string name) => (" " + name).Contains(" " + query, StringComparison.OrdinalIgnoreCase);
             var b = global::Suggestions.CreateBuilder();
             foreach (var a in cat.artists.Where(x => M(x.name))) b.AddArtist(global::EvsaTia.Artist.CreateBuilder().SetGid(Gid(a.id)).SetName(a.name));
             foreach (var a in cat.albums.Where(x => M(x.name))) b.AddAlbum(global::EvsaTia.Album.CreateBuilder().SetGid(Gid(a.id)).SetName(a.name));
