@@ -44,7 +44,6 @@ namespace Google.ProtocolBuffers
             WriteTo(new CodedOutputStream(buffer));
             return buffer.ToArray();
         }
-        public ByteString ToByteString() { return ByteString.CopyFrom(ToByteArray()); }
     }
 
     public abstract class AbstractBuilderLite<TMessage, TBuilder> : IBuilderLite
@@ -176,10 +175,8 @@ namespace Google.ProtocolBuffers.FieldAccess
         public FieldAccessorTable(MessageDescriptor descriptor, string[] propertyNames)
         {
             Descriptor = descriptor;
-            PropertyNames = propertyNames;
         }
         public MessageDescriptor Descriptor { get; private set; }
-        public string[] PropertyNames { get; private set; }
     }
 }
 

@@ -1,7 +1,7 @@
 // Stand-in for the Facebook SDK for Windows (Facebook, Facebook.Client, Facebook.Client.Controls; not served): a plain
-// sign-in button that talks to no Facebook server. A click opens the session held in the session cache, if one is there,
-// and reports its user; otherwise it reports a failed sign-in.
+// sign-in button that talks to no Facebook server, so a click reports a failed sign-in; the session cache holds nothing.
 using System;
+#pragma warning disable CS0067 // no sign-in succeeds, so no user info comes
 using Facebook.Client;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
@@ -18,8 +18,6 @@ namespace Facebook.Client
     public class FacebookSession
     {
         public string AccessToken { get; set; }
-
-        public string FacebookId { get; set; }
     }
 
     public class GraphUser
@@ -31,13 +29,7 @@ namespace Facebook.Client
     {
         public static FacebookSessionCacheProvider Current { get; } = new FacebookSessionCacheProvider();
 
-        private FacebookSession _session;
-
-        public FacebookSession GetSessionData() { return _session; }
-
-        public void SaveSessionData(FacebookSession session) { _session = session; }
-
-        public void DeleteSessionData() { _session = null; }
+        public void DeleteSessionData() { }
     }
 }
 
@@ -72,13 +64,7 @@ namespace Facebook.Client.Controls
         public LoginButton()
         {
             Content = "Log in with Facebook";
-            Click += (s, e) =>
-            {
-                CurrentSession = FacebookSessionCacheProvider.Current.GetSessionData();
-                SessionStateChanged?.Invoke(this, new SessionStateChangedEventArgs { SessionState = CurrentSession != null ? FacebookSessionState.Opened : FacebookSessionState.ClosedLoginFailed });
-                if (CurrentSession != null && FetchUserInfo)
-                    UserInfoChanged?.Invoke(this, new UserInfoChangedEventArgs { User = new GraphUser { Id = CurrentSession.FacebookId } });
-            };
+            Click += (s, e) => SessionStateChanged?.Invoke(this, new SessionStateChangedEventArgs { SessionState = FacebookSessionState.ClosedLoginFailed });
         }
     }
 }

@@ -20,13 +20,16 @@ namespace Altaro.LmeCl.Core
     }
 
     /// <summary>
-    /// The library's built-in key, which the license rights object (CLM) is encrypted with.
+    /// The library's built-in key, which the license rights object (CLM) is encrypted with. The licence server's key is
+    /// not to be had: this one is drawn at random per run, so no license rights object can be made for it.
     /// </summary>
     internal class DefaultKeyProvider
     {
+        private static readonly byte[] key = RandomNumberGenerator.GetBytes(32);
+
         public SymbolService NavigateDirectory()
         {
-            return new SymbolService(ToolbarLoader.NavigateDirectory("Lotaris.LmeCl.Core/clm"));
+            return new SymbolService(key);
         }
     }
 
