@@ -58,7 +58,6 @@ namespace BelsatecServer
         public readonly ConcurrentDictionary<string, User> issued = new ConcurrentDictionary<string, User>();
         public readonly ConcurrentDictionary<Session, bool> sessions = new ConcurrentDictionary<Session, bool>();
         public readonly ConcurrentDictionary<string, string> streams = new ConcurrentDictionary<string, string>();
-        public readonly ConcurrentQueue<string> scrobbles = new ConcurrentQueue<string>();
 
         public Belsatec(Catalogue cat) { this.cat = cat; }
 
@@ -182,7 +181,6 @@ namespace BelsatecServer
             else
             {
                 var track = new XElement[] { new XElement("track", V("track")), new XElement("artist", V("artist")) };
-                if (method == "track.scrobble") scrobbles.Enqueue(u.name + ":" + V("artist") + ":" + V("track"));
                 answer = method == "track.love" ? null : method == "track.scrobble"
                     ? new XElement("scrobbles", new XAttribute("accepted", 1), new XAttribute("ignored", 0), new XElement("scrobble", track))
                     : new XElement("nowplaying", track);

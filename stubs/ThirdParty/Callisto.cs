@@ -24,14 +24,11 @@ namespace Callisto.Controls
                     _popup = new Popup { Child = this, IsLightDismissEnabled = true };
                 if (value && PlacementTarget != null)
                 {
-                    Measure(new Size(double.PositiveInfinity, double.PositiveInfinity));
                     Point p = PlacementTarget.TransformToVisual(null).TransformPoint(new Point(0, 0));
-                    Size target = PlacementTarget.RenderSize, own = DesiredSize;
+                    Size target = PlacementTarget.RenderSize;
                     switch (Placement)
                     {
                         case PlacementMode.Right: p.X += target.Width; break;
-                        case PlacementMode.Left: p.X -= own.Width; break;
-                        case PlacementMode.Top: p.Y -= own.Height; break;
                         default: p.Y += target.Height; break;
                     }
                     _popup.HorizontalOffset = p.X;

@@ -10,7 +10,7 @@ namespace Windows.UI.Xaml.Media.Imaging
 {
     public static class WriteableBitmapExtensions
     {
-        public enum Interpolation { NearestNeighbor, Bilinear }
+        public enum Interpolation { Bilinear }
 
         private static int[] GetPixels(WriteableBitmap bmp)
         {
@@ -84,11 +84,6 @@ namespace Windows.UI.Xaml.Media.Imaging
             for (int y = 0; y < height; y++)
                 for (int x = 0; x < width; x++)
                 {
-                    if (interpolation == Interpolation.NearestNeighbor)
-                    {
-                        dst[y * width + x] = src[Math.Min(sh - 1, (int)(y * fy)) * sw + Math.Min(sw - 1, (int)(x * fx))];
-                        continue;
-                    }
                     double u = Math.Max(0, (x + 0.5) * fx - 0.5), v = Math.Max(0, (y + 0.5) * fy - 0.5);
                     int x0 = Math.Min(sw - 1, (int)u), y0 = Math.Min(sh - 1, (int)v);
                     int x1 = Math.Min(sw - 1, x0 + 1), y1 = Math.Min(sh - 1, y0 + 1);
