@@ -24,7 +24,6 @@ namespace BelsatecServer
         readonly string host, id = Belsatec.Token().Substring(0, 8);
         readonly SemaphoreSlim sendLock = new SemaphoreSlim(1);
         readonly HashSet<string> lids = new HashSet<string>();
-        public readonly List<string> log = new List<string>();
         public User user;
         string answer, streaming;
         bool ready;
@@ -106,7 +105,7 @@ namespace BelsatecServer
             }
             switch (name)
             {
-                case "sp/log": log.Add(string.Join(",", args)); await Reply(n, "ok"); break;
+                case "sp/log": await Reply(n, "ok"); break;
                 case "sp/echo": await Reply(n, args.FirstOrDefault()); break;
                 case "sp/time": await Reply(n, DateTimeOffset.UtcNow.ToUnixTimeSeconds()); break;
                 case "sp/user_info":
@@ -119,7 +118,6 @@ namespace BelsatecServer
                 case "sp/track_progress":
                 case "sp/track_end":
                     if (args.Count == 0 || !lids.Contains(args[0])) { await Error(n, 400, "Unknown lid"); break; }
-                    log.Add(name + "," + string.Join(",", args));
                     if (name == "sp/track_end" && args[0] == streaming) { server.streams.TryRemove(streaming, out _); streaming = null; }
                     await Reply(n, "ok");
                     break;
