@@ -109,8 +109,7 @@ namespace BelsatecServer
                 case "sp/echo": await Reply(n, args.FirstOrDefault()); break;
                 case "sp/time": await Reply(n, DateTimeOffset.UtcNow.ToUnixTimeSeconds()); break;
                 case "sp/user_info":
-                    await Reply(n, new UserInfo { user = user.name, country = user.country, catalogue = user.catalogue, product = user.catalogue,
-                        ads = user.catalogue == "premium" ? "0" : "1", lastfm_session = user.lastfm, preferred_locale = "en", publish_playlist = "1" });
+                    await Reply(n, new UserInfo { user = user.name, country = user.country, catalogue = user.catalogue, lastfm_session = user.lastfm });
                     break;
                 case "sp/search": await Reply(n, Search(args[0], int.Parse(args[1]), int.Parse(args[2]), int.Parse(args[3]))); break;
                 case "sp/track_uri": await Reply(n, TrackUri(args[0], args[1])); break;
