@@ -25,7 +25,6 @@ namespace Google.ProtocolBuffers
         void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list);
         void ReadBytesArray(uint fieldTag, string fieldName, ICollection<ByteString> list);
         void ReadInt32Array(uint fieldTag, string fieldName, ICollection<int> list);
-        void ReadSInt32Array(uint fieldTag, string fieldName, ICollection<int> list);
         void ReadSInt64Array(uint fieldTag, string fieldName, ICollection<long> list);
         void ReadEnumArray<T>(uint fieldTag, string fieldName, ICollection<T> list, out ICollection<object> unknown) where T : struct, IComparable, IFormattable;
     }
@@ -47,7 +46,6 @@ namespace Google.ProtocolBuffers
         void WriteStringArray(int fieldNumber, string fieldName, IEnumerable<string> list);
         void WriteBytesArray(int fieldNumber, string fieldName, IEnumerable<ByteString> list);
         void WriteInt32Array(int fieldNumber, string fieldName, IEnumerable<int> list);
-        void WriteSInt32Array(int fieldNumber, string fieldName, IEnumerable<int> list);
         void WriteSInt64Array(int fieldNumber, string fieldName, IEnumerable<long> list);
         void WriteEnumArray<T>(int fieldNumber, string fieldName, IEnumerable<T> list) where T : struct, IComparable, IFormattable;
     }
@@ -192,10 +190,6 @@ namespace Google.ProtocolBuffers
         {
             ReadScalarArray(fieldTag, list, () => (int)ReadRawVarint64());
         }
-        public void ReadSInt32Array(uint fieldTag, string fieldName, ICollection<int> list)
-        {
-            ReadScalarArray(fieldTag, list, () => { int v = 0; ReadSInt32(ref v); return v; });
-        }
         public void ReadSInt64Array(uint fieldTag, string fieldName, ICollection<long> list)
         {
             ReadScalarArray(fieldTag, list, () => { long v = 0; ReadSInt64(ref v); return v; });
@@ -275,10 +269,6 @@ namespace Google.ProtocolBuffers
         public void WriteInt32Array(int fieldNumber, string fieldName, IEnumerable<int> list)
         {
             foreach (int value in list) WriteInt32(fieldNumber, fieldName, value);
-        }
-        public void WriteSInt32Array(int fieldNumber, string fieldName, IEnumerable<int> list)
-        {
-            foreach (int value in list) WriteSInt32(fieldNumber, fieldName, value);
         }
         public void WriteSInt64Array(int fieldNumber, string fieldName, IEnumerable<long> list)
         {

@@ -172,46 +172,30 @@ namespace Google.ProtocolBuffers.FieldAccess
 {
     public sealed class FieldAccessorTable<TMessage, TBuilder>
     {
-        public FieldAccessorTable(MessageDescriptor descriptor, string[] propertyNames)
-        {
-            Descriptor = descriptor;
-        }
-        public MessageDescriptor Descriptor { get; private set; }
+        public FieldAccessorTable(MessageDescriptor descriptor, string[] propertyNames) { }
     }
 }
 
 namespace Google.ProtocolBuffers.Descriptors
 {
-    /// <summary>A .proto file's descriptor, read from the serialized FileDescriptorProto that a holder embeds.</summary>
+    /// <summary>A .proto file's descriptor: its message types, counted in the serialized FileDescriptorProto that a holder embeds.</summary>
     public sealed class FileDescriptor
     {
         public delegate ExtensionRegistry InternalDescriptorAssigner(FileDescriptor descriptor);
 
-        public string Name { get; private set; }
-        public string Package { get; private set; }
         public System.Collections.Generic.IList<MessageDescriptor> MessageTypes { get; private set; }
 
         public static FileDescriptor InternalBuildGeneratedFileFrom(byte[] descriptorData, FileDescriptor[] dependencies, InternalDescriptorAssigner descriptorAssigner)
         {
             FileDescriptor file = new FileDescriptor();
-            string name = "", package = "";
             var messages = new System.Collections.Generic.List<MessageDescriptor>();
             CodedInputStream input = new CodedInputStream(descriptorData);
             uint tag; string ignored;
             while (input.ReadTag(out tag, out ignored))
             {
-                if (tag == 10) input.ReadString(ref name);
-                else if (tag == 18) input.ReadString(ref package);
-                else if (tag == 34)
-                {
-                    ByteString data = null;
-                    input.ReadBytes(ref data);
-                    messages.Add(new MessageDescriptor(file, data.ToByteArray()));
-                }
-                else input.SkipField(tag);
+                if (tag == 34) messages.Add(new MessageDescriptor());
+                input.SkipField(tag);
             }
-            file.Name = name;
-            file.Package = package;
             file.MessageTypes = messages.AsReadOnly();
             descriptorAssigner(file);
             return file;
@@ -220,21 +204,6 @@ namespace Google.ProtocolBuffers.Descriptors
 
     public sealed class MessageDescriptor
     {
-        internal MessageDescriptor(FileDescriptor file, byte[] proto)
-        {
-            File = file;
-            string name = "";
-            CodedInputStream input = new CodedInputStream(proto);
-            uint tag; string ignored;
-            while (input.ReadTag(out tag, out ignored))
-            {
-                if (tag == 10) input.ReadString(ref name);
-                else input.SkipField(tag);
-            }
-            Name = name;
-        }
-        public FileDescriptor File { get; private set; }
-        public string Name { get; private set; }
-        public string FullName { get { return File.Package.Length == 0 ? Name : File.Package + "." + Name; } }
+        internal MessageDescriptor() { }
     }
 }

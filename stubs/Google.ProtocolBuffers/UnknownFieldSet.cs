@@ -196,7 +196,6 @@ namespace Google.ProtocolBuffers
         public static ByteString CopyFromUtf8(string text) { return new ByteString(Encoding.UTF8.GetBytes(text)); }
 
         public int Length { get { return bytes.Length; } }
-        public bool IsEmpty { get { return bytes.Length == 0; } }
         public byte this[int index] { get { return bytes[index]; } }
         public byte[] ToByteArray() { return (byte[])bytes.Clone(); }
         public string ToStringUtf8() { return Encoding.UTF8.GetString(bytes); }
