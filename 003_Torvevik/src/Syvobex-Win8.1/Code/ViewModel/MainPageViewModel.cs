@@ -377,7 +377,7 @@ namespace Torvevik.ViewModel
                         r.Name = artist.Name;
                         r.Image = artist.Cover;
                         r.ImageHeight = artist.CoverHeight;
-                        r.ImageHeight = artist.CoverWidth;
+                        r.ImageWidth = artist.CoverWidth;
                         r.Bio = artist.Bio;
 
                         await api.getDispatcher().RunAsync(CoreDispatcherPriority.Low, () =>
