@@ -225,9 +225,11 @@ namespace Torvevik.Tests
             LogIn(api: api);
             var stories = belsatec.bartender.proto.StoryList.ParseFrom(Parts(Wait(reply.Task))[1]);
             Assert.Equal(3, stories.StoriesCount);
-            var story = stories.GetStories(0);
-            Assert.Equal("Because you listened to Nordlys", string.Format(story.ReasonText.Text, story.ReasonText.FieldsList.Select(f => f.Text).ToArray()));
-            Assert.Equal(SpotUtils.id2uri("album", BelsatecServer.Catalogue.Hex("al2")), story.RecommendedItem.Uri);
+            // as the app's story tile reads it
+            var story = new StoryCollection { story = stories.GetStories(0) };
+            Assert.Equal("Because you listened to Nordlys", story.Reason);
+            Assert.Equal("New folk from the mountains.", story.Summary);
+            Assert.Equal(SpotUtils.id2uri("album", BelsatecServer.Catalogue.Hex("al2")), story.story.RecommendedItem.Uri);
         }
 
         [Fact]
@@ -266,6 +268,8 @@ namespace Torvevik.Tests
             Assert.Equal("Nordlys", s.ArtistList.Single().Name);
             Assert.Equal("Northern Lights", s.TrackList.Single().Name);
             Assert.Empty(s.AlbumList);
+            // the search box's text as typed, escaped in the suggest uri
+            Assert.Equal("Northern Lights", global::Suggestions.ParseFrom(Parts(Call(cb => api.GetSuggestions("northern l", cb)))[1]).TrackList.Single().Name);
         }
 
         [Fact]
