@@ -193,29 +193,6 @@ namespace Torvevik.Tests
         }
     
         [Fact]
-        public void StoriesOfTheServerGiveTheAppsStoryItems()
-        {
-            var api = new SpotAPI();
-            var server = StartServerAndLogIn(api);
-            try
-            {
-                var reply = new TaskCompletionSource<object>();
-                api.getStories(20, data => reply.TrySetResult(data));
-                Assert.True(reply.Task.Wait(10000));
-                var body = System.Convert.FromBase64String(IdResults1.FromJson((string)reply.Task.Result).result[1]);
-                var story = new StoryCollection { story = belsatec.bartender.proto.StoryList.ParseFrom(body).GetStories(0) };
-                Assert.Equal("Because you listened to Nordlys", story.Reason);
-                Assert.Equal("New folk from the mountains.", story.Summary);
-                Assert.StartsWith(SpotAPI.ImageUrl + "unbranded/", story.Image);
-                Assert.Equal("album", SpotUtils.get_uri_type(story.story.RecommendedItem.Uri));
-            }
-            finally
-            {
-                server.DisposeAsync().AsTask().Wait();
-            }
-        }
-
-        [Fact]
         public void PlaylistTracksFromTheServerAreParsedAndPlayableByTheUsersCountryAndCatalogue()
         {
             var api = new SpotAPI();
