@@ -105,7 +105,7 @@ namespace BelsatecServer
             app.MapGet("/image/{size}/{file}", Image);
             app.MapGet("/torvevik/{file?}", c =>
             {
-                // MessageUrl + package version: "config.json?v=1.2.0.0" or "config.json1.2.0.0"; else the app's web pages (HomeUrl, PrivacyUrl)
+                // MessageUrl + package version: "config.json?v=1.2.0.0" or "config.json1.2.0.0"; else the app's web pages (HomeUrl, PrivacyUrl, FeedbackUrl)
                 string file = (string)c.Request.RouteValues["file"] ?? "", version = c.Request.Query["v"].ToString();
                 if (!file.StartsWith("config.json"))
                 {

@@ -391,7 +391,7 @@ namespace Torvevik
                 try
                 {
                     var popup = (SettingsCommand)command;
-                    var uri = new Uri("http://feedback.example/support");
+                    var uri = new Uri(Current.Resources["FeedbackUrl"] as string);
                     bool status = await Windows.System.Launcher.LaunchUriAsync(uri);
                 }
                 catch (Exception e)

@@ -39,7 +39,7 @@ namespace Torvevik
                 {
                     return false;
                 }
-                return Count < total;
+                return offset < total;
             }
         }
 
@@ -61,7 +61,6 @@ namespace Torvevik
                             {
                                 Add(new SearchTrackCollection(e));
                             }
-                            total--;
                         }
                         offset += responses.tracks.Count();
                         inProgress = false;
@@ -186,7 +185,7 @@ namespace Torvevik
                 {
                     return false;
                 }
-                return Count < total;
+                return offset < total;
             }
         }
 
@@ -208,7 +207,6 @@ namespace Torvevik
                             {
                                 Add(new SearchArtistCollection(e));
                             }
-                            total--;
                         }
                         offset += responses.artists.Count();
                         inProgress = false;
@@ -261,7 +259,7 @@ namespace Torvevik
                 {
                     return false;
                 }
-                return Count < total;
+                return offset < total;
             }
         }
 
@@ -283,7 +281,6 @@ namespace Torvevik
                             {
                                 Add(new SearchAlbumCollection(e));
                             }
-                            total--;
                         }
                         offset += responses.albums.Count();
                         inProgress = false;
@@ -336,7 +333,7 @@ namespace Torvevik
                 {
                     return false;
                 }
-                return Count < total;
+                return offset < total;
             }
         }
 
@@ -358,7 +355,6 @@ namespace Torvevik
                             {
                                 Add(new SearchPlayListCollection(e));
                             }
-                            total--;
                         }
                         offset += responses.playlists.Count();
                         inProgress = false;

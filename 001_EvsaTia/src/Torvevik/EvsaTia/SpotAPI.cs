@@ -198,7 +198,17 @@ namespace Torvevik.EvsaTia
         void Fail(string message)
             {
             reconnectFlag = false;
-            if (loginCallback != null) Safe(() => loginCallback(false, message));
+            Login(false, message);
+            }
+
+        /// <summary>
+        /// Runs the login callback on the dispatcher that the app handed in (the app's callback sets bound UI state), else here
+        /// </summary>
+        void Login(bool result, string message)
+            {
+            if (loginCallback == null) return;
+            if (dispatcher == null) Safe(() => loginCallback(result, message));
+            else { var _ = dispatcher.RunAsync(CoreDispatcherPriority.Normal, () => Safe(() => loginCallback(result, message))); }
             }
 
         async Task Receive(ClientWebSocket ws)
@@ -294,7 +304,7 @@ namespace Torvevik.EvsaTia
                 if (accountTypeCallback != null) Safe(() => accountTypeCallback(again, info.catalogue));
                 if (!again)
                     {
-                    if (loginCallback != null) Safe(() => loginCallback(true, ""));
+                    Login(true, "");
                     if (userInfoCallback != null) Safe(() => userInfoCallback());
                     }
                 Send("sp/time", t =>

@@ -10,7 +10,7 @@ namespace Torvevik
         public bool isEmpty = false;
         private const int TINY_IMAGE = 60;
 
-        private Track track { get; set; }
+        internal Track track { get; set; }
 
         public String Song
         {
