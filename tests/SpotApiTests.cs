@@ -118,6 +118,19 @@ namespace Torvevik.Tests
             Assert.Equal(0, artists.totaltracks);
             Assert.Equal("Polar Night", Search("polar", "albums", 0).albums.Single().name);
             Assert.Equal(new[] { "Nordic Chill", "Nordic Pop" }, Search("nordic", "playlists", 0).playlists.Select(p => p.name));
+
+            // a fractional popularity reads the same where the decimal separator is a comma
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("nb-NO");
+            try
+            {
+                var reply = new IdResults2 { result = "<result><tracks><track><popularity>0.5</popularity></track></tracks></result>" };
+                Assert.Equal(0.5, SearchResponses.ParseFromXml(reply).tracks.Single().popularity);
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

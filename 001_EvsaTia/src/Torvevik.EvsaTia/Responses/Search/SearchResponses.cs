@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -43,7 +44,7 @@ namespace Torvevik.EvsaTia.Responses
                 {
                     id = artistitem.Element("id") != null ? artistitem.Element("id").Value : "",
                     name = artistitem.Element("name") != null ? artistitem.Element("name").Value : "",
-                    popularity = Convert.ToDouble(artistitem.Element("popularity") != null ? artistitem.Element("popularity").Value : "0"),
+                    popularity = Convert.ToDouble(artistitem.Element("popularity") != null ? artistitem.Element("popularity").Value : "0", CultureInfo.InvariantCulture),
                     portrait = from portrait in artistitem.Descendants("portrait")
                                        select new ArtistPortrait
                                        {
@@ -89,7 +90,7 @@ namespace Torvevik.EvsaTia.Responses
                     coverlarge = subtracks.Element("cover-large") != null ? subtracks.Element("cover-large").Value : "",
                     coversmall = subtracks.Element("cover-small") != null ? subtracks.Element("cover-small").Value : "",
                     length = Convert.ToInt32(subtracks.Element("length") != null ? subtracks.Element("length").Value : "0"),
-                    popularity = Convert.ToDouble(subtracks.Element("popularity") != null ? subtracks.Element("popularity").Value : "0"),
+                    popularity = Convert.ToDouble(subtracks.Element("popularity") != null ? subtracks.Element("popularity").Value : "0", CultureInfo.InvariantCulture),
                     tracknumber = Convert.ToInt32(subtracks.Element("track-number") != null ? subtracks.Element("track-number").Value : "0"),
                     year = Convert.ToInt32(subtracks.Element("year") != null ? subtracks.Element("year").Value : "0"),
                     files = from files in subtracks.Descendants("files").Descendants()
@@ -124,7 +125,7 @@ namespace Torvevik.EvsaTia.Responses
                                  cover = albumitem.Element("cover") != null ? albumitem.Element("cover").Value : "",
                                  coversmall = albumitem.Element("cover-small") != null ? albumitem.Element("cover-small").Value : "",
                                  coverlarge = albumitem.Element("cover-large") != null ? albumitem.Element("cover-large").Value : "",
-                                 popularity = Convert.ToDouble(albumitem.Element("popularity") != null ? albumitem.Element("popularity").Value : "0"),
+                                 popularity = Convert.ToDouble(albumitem.Element("popularity") != null ? albumitem.Element("popularity").Value : "0", CultureInfo.InvariantCulture),
                                  restrictions = from restrictions in albumitem.Descendants("restrictions").Descendants()
                                                 select new AlbumRestrictions
                                                 {
