@@ -83,7 +83,7 @@ namespace Torvevik.EvsaTia.Responses.TunigoResponsess
 
         public string imageUrl { get
             {
-                return image.Length > 0 ? SpotAPI.ImageUrl + "unbranded/" + image : "";
+                return !string.IsNullOrEmpty(image) ? SpotAPI.ImageUrl + "unbranded/" + image : "";
             }
         }
 
