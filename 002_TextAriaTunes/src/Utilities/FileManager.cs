@@ -44,6 +44,7 @@ namespace Torvevik.Utils
             }
             catch (Exception)
             {
+                localurl = null;
             }
 
             return localurl;
@@ -169,14 +170,14 @@ namespace Torvevik.Utils
                 {
                     UInt64 prev = result;
                     var fileproperties = await file.GetBasicPropertiesAsync();
-                    result = prev + fileproperties.Size / (1024 * 1024);
+                    result = prev + fileproperties.Size;
                 }
             }
             catch (Exception  x)
             {
                 Log.MetroEventSource.Log.Error(string.Format("GC: 0x{0}", x.HResult.ToString("X")));             
             }
-            return result + " MB";
+            return (result / (1024 * 1024)) + " MB";
         }
 
         public static async void ClearCache()
