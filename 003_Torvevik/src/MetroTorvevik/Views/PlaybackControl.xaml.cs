@@ -284,6 +284,7 @@ namespace Torvevik
         void SetupTimer()
         {
             // Setup an Updation frequency and a method to call every time it occurs
+            StopTimer();
             _timer = new DispatcherTimer();
             _timer.Interval = new TimeSpan(0, 0, 1);
             StartTimer();
