@@ -39,12 +39,20 @@ namespace Torvevik
 
             Height = height - 91;
             DataContext = viewModel;
-            Window.Current.SizeChanged += Current_SizeChanged;
+            Loaded += (s, a) =>
+            {
+                Window.Current.SizeChanged -= Current_SizeChanged;
+                Window.Current.SizeChanged += Current_SizeChanged;
+            };
+            Unloaded += (s, a) => Window.Current.SizeChanged -= Current_SizeChanged;
         }
 
         ~ArtistFlyout()
         {
-            Window.Current.SizeChanged -= Current_SizeChanged;
+            if (Window.Current != null)
+            {
+                Window.Current.SizeChanged -= Current_SizeChanged;
+            }
         }
 
         void Current_SizeChanged(object sender, Windows.UI.Core.WindowSizeChangedEventArgs e)
