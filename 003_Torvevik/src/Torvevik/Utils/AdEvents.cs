@@ -93,11 +93,14 @@ namespace Torvevik.Utils
         {
             int i = 0;
             
-            foreach(var ticks in allevents)
+            lock(_lock)
             {
-                if(ticks > DateTime.Now.Subtract(expiryTime).Ticks)
+                foreach(var ticks in allevents)
                 {
-                    i++;
+                    if(ticks > DateTime.Now.Subtract(expiryTime).Ticks)
+                    {
+                        i++;
+                    }
                 }
             }
 
