@@ -171,7 +171,7 @@ namespace Torvevik.ViewModel
             if (obj is String)
             {
                 String s = obj as String;
-                if (playlistDict.ContainsKey(s))
+                if (playlistDict.ContainsKey(s) && _albumTracks != null)
                 {
                     sp.playlist_add_track(playlistDict[s], _albumTracks.GetTrackUris(), false);
                 }
