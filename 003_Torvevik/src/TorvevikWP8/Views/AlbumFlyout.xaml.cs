@@ -38,11 +38,20 @@ namespace Torvevik
 
             // Monitor the window size, so we can close ourselves when snapped
             Window.Current.SizeChanged += Current_SizeChanged;
+            Loaded += (s, e) =>
+            {
+                Window.Current.SizeChanged -= Current_SizeChanged;
+                Window.Current.SizeChanged += Current_SizeChanged;
+            };
+            Unloaded += (s, e) => Window.Current.SizeChanged -= Current_SizeChanged;
         }
 
         ~AlbumFlyout()
         {
-            Window.Current.SizeChanged -= Current_SizeChanged;
+            if (Window.Current != null)
+            {
+                Window.Current.SizeChanged -= Current_SizeChanged;
+            }
         }
 
         // When window size changes, close ourselves
