@@ -146,7 +146,7 @@ namespace Torvevik
             return Task.Run(() =>
             {
                 SpotAPI sapi = SpotAPI.GetInstance();
-                if (Count == 0 || !this.First().isStarred())
+                if (Count == 0 || this.First().uri == null || !this.First().isStarred())
                 {
                     SpotAPI api = SpotAPI.GetInstance();
                     api.getStarredList(null, 0, 1, this.ParseResults);
