@@ -26,12 +26,16 @@ namespace Torvevik.Flyouts
             PlaylistView.Height = height - 80- 115;
             DataContext = viewModel;
             this.height = height -  91;
-            Window.Current.SizeChanged += Current_SizeChanged;
+            Loaded += (s, args) => Window.Current.SizeChanged += Current_SizeChanged;
+            Unloaded += (s, args) => Window.Current.SizeChanged -= Current_SizeChanged;
         }
 
         ~CategoryFlyout()
         {
-            Window.Current.SizeChanged -= Current_SizeChanged;
+            if (Window.Current != null)
+            {
+                Window.Current.SizeChanged -= Current_SizeChanged;
+            }
         }
         private void Current_SizeChanged(object sender, WindowSizeChangedEventArgs e)
         {
