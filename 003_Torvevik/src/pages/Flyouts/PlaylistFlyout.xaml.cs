@@ -31,7 +31,10 @@ namespace Torvevik
         
         ~PlaylistFlyout()
         {
-            Window.Current.SizeChanged -= Current_SizeChanged;
+            if (Window.Current != null)
+            {
+                Window.Current.SizeChanged -= Current_SizeChanged;
+            }
         }
         private void PlaylistFlyout_Loaded(object sender, RoutedEventArgs e)
         {
@@ -46,6 +49,7 @@ namespace Torvevik
                 {
                     if (Parent is Popup)
                     {
+                        Window.Current.SizeChanged -= Current_SizeChanged;
                         viewModel.Clear();
                         viewModel = null;
                         this.DataContext = null;
@@ -101,7 +105,7 @@ namespace Torvevik
         private void ad_ErrorOccurred(object sender, AdErrorEventArgs e)
         {
             AdEvents.AddNoAdEvent();
-            if (sender is AdControl && e.ErrorCode == MicrosoftAdvertising.ErrorCode.NoAdAvailable && AdEvents.isNoAdNormal())
+            if (this.viewModel != null && sender is AdControl && e.ErrorCode == MicrosoftAdvertising.ErrorCode.NoAdAvailable && AdEvents.isNoAdNormal())
             {
                 AdControl ad = sender as AdControl;
                 ad.IsEnabled = false;
@@ -126,6 +130,7 @@ namespace Torvevik
         {
             if (Parent is Popup)
             {
+                Window.Current.SizeChanged -= Current_SizeChanged;
                 viewModel = null;
                 DataContext = null;
                 Content = null;
