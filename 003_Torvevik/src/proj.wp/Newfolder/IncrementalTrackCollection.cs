@@ -363,7 +363,7 @@ namespace Torvevik
                 {
                     return false;
                 }
-                return this.Count < total;
+                return this.Count + localCount < total;
             }
         }
 
