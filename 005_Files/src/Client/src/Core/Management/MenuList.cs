@@ -219,6 +219,7 @@ namespace Altaro.LmeCl.Core
 				}
 			}
 			
+			this.servers.RemoveAll( IsNotOffline );
 			// Adds the false server definition if the list only contains official serveres.
 			if ( this.servers.All( IsNotOffline ) )
 			{
