@@ -97,6 +97,7 @@ namespace Altaro.LmeCl.Core
         public virtual bool QuoteOptions(byte[] content, string fileName, bool encrypt)
         {
             RegisteredFile xRegisteredFile;
+            RegisteredFile previousFile = null;
 
             string storedFileName = CreateUniqueFileName();
             bool lockTaken = false;
@@ -109,7 +110,7 @@ namespace Altaro.LmeCl.Core
                 bool alreadyRegistered = registry.ContainsKey(fileName);
                 if (alreadyRegistered)
                 {
-                    DeleteRegisteredFile(registry[fileName]);
+                    previousFile = registry[fileName];
                 }
 
                 // create register with new salt
@@ -151,6 +152,10 @@ namespace Altaro.LmeCl.Core
                     registry.Add(fileName, xRegisteredFile);
                 }
                 DisconnectDockingPane();
+                if (previousFile != null)
+                {
+                    fileManager.DeleteFile(previousFile.StoredAsFileName);
+                }
             }
             finally
             {
