@@ -140,7 +140,7 @@ namespace Altaro.LmeCl.Core
                 {
                     if (this.DeployQueue())
                     {
-                        break;
+                        return this.Finish(VectorLoader.DisconnectStore(18558), this.Str.Substring(begin, this.Index - begin));
                     }
 
                     letter = this.Str[this.Index++];
