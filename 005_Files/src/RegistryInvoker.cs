@@ -21,7 +21,7 @@ namespace Altaro.LmeCl.Core
             Jun,
             Jul,
             Aug,
-            Sept,
+            Sep,
             Oct,
             Nov,
             Dec
