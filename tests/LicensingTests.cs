@@ -64,6 +64,24 @@ namespace Torvevik.Tests
             try
             {
                 Assert.IsType<WebException>(server.Initialize("http://127.0.0.1:1/"));
+
+                // the connection drops while the reply is read
+                var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                listener.AcceptTcpClientAsync().ContinueWith(accepted =>
+                {
+                    using (var client = accepted.Result)
+                    {
+                        var stream = client.GetStream();
+                        stream.Read(new byte[8192], 0, 8192);
+                        var reply = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 5000\r\n\r\n<catalog>");
+                        stream.Write(reply, 0, reply.Length);
+                        client.Client.Shutdown(System.Net.Sockets.SocketShutdown.Send);
+                        while (stream.Read(new byte[8192], 0, 8192) > 0) { }
+                    }
+                });
+                Assert.IsType<WebException>(server.Initialize("http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/"));
+                listener.Stop();
             }
             finally
             {

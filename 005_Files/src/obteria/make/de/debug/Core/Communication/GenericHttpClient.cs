@@ -281,6 +281,10 @@ namespace Altaro.LmeCl.Core
       {
         OnFailure(error);
       }
+      catch (IOException error)
+      {
+        OnFailure(new WebException(error.Message, error));
+      }
     }
 
     private void TraceRequest()
