@@ -58,7 +58,7 @@ namespace Torvevik
                 if (image != null)
                 {
                     double scale = image.Width / 300.0;
-                    return (int)((double)image.Height / scale);
+                    return (int)(image.Height / scale);
                 }
                 return 0;
             }

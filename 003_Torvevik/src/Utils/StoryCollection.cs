@@ -22,7 +22,7 @@ namespace Torvevik
             get
             {
                 if (story != null && story.Metadata.HasConcertData && story.Metadata.ConcertData.HasDtstart)
-                    return UnixTimeStampToDateTime((double)story.Metadata.ConcertData.Dtstart);
+                    return UnixTimeStampToDateTime(story.Metadata.ConcertData.Dtstart);
                 return new DateTime();
             }
         }

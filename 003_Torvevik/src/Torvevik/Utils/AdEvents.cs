@@ -42,7 +42,7 @@ namespace Torvevik.Utils
 
         internal static void NoAds(ErrorCode errorCode)
         {
-            switch ((ErrorCode)errorCode)
+            switch (errorCode)
             {
                 case (ErrorCode.NoError):                    
                     break;

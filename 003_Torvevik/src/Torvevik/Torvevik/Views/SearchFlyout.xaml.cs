@@ -93,7 +93,7 @@ namespace Torvevik
                     {
                         int Branding = Window.Current.Bounds.Width > 1000 ? 1000 : (int)Window.Current.Bounds.Width;
                         Artist artist = m.artists[0];
-                        ArtistFlyout artist2 = new ArtistFlyout(artist, Window.Current.Bounds.Height, (Int32)Branding);
+                        ArtistFlyout artist2 = new ArtistFlyout(artist, Window.Current.Bounds.Height, Branding);
                         specialPopup.Width = Branding;
                         specialPopup.Height = Window.Current.Bounds.Height;
                         specialPopup.ChildTransitions = new TransitionCollection();
@@ -166,7 +166,7 @@ namespace Torvevik
         {
             SearchPlayListCollection playlist = e.ClickedItem as SearchPlayListCollection;
             int Branding = Window.Current.Bounds.Width > 1000 ? 1000 : (int)Window.Current.Bounds.Width;
-            PlaylistFlyout playlist2 = new PlaylistFlyout(playlist.Cover, playlist.Name, "", playlist.uri, (Int32)this.Height, (Int32)Branding);
+            PlaylistFlyout playlist2 = new PlaylistFlyout(playlist.Cover, playlist.Name, "", playlist.uri, (Int32)this.Height, Branding);
             specialPopup.Width = Branding;
 
             specialPopup.Height = Window.Current.Bounds.Height;
