@@ -72,9 +72,9 @@ namespace Torvevik
                         albumitem.SetAvailable(sp.userinfo.country, sp.userinfo.catalogue);
                         if (albumitem.Available)
                         {
-                            int Branding = Window.Current.Bounds.Width > 1000 ? 1000 : (int)Window.Current.Bounds.Width;
-                            AlbumFlyout album = new AlbumFlyout(albumitem, Window.Current.Bounds.Height, Branding);
-                            specialPopup.Width = Branding;
+                            int width = Window.Current.Bounds.Width > 1000 ? 1000 : (int)Window.Current.Bounds.Width;
+                            AlbumFlyout album = new AlbumFlyout(albumitem, Window.Current.Bounds.Height, width);
+                            specialPopup.Width = width;
                             specialPopup.Height = Window.Current.Bounds.Height;
                             specialPopup.ChildTransitions = new TransitionCollection();
                             specialPopup.SetValue(Canvas.LeftProperty, Window.Current.Bounds.Width - specialPopup.Width);
@@ -91,10 +91,10 @@ namespace Torvevik
                     }
                     if (m.artists.Count > 0)
                     {
-                        int Branding = Window.Current.Bounds.Width > 1000 ? 1000 : (int)Window.Current.Bounds.Width;
+                        int width = Window.Current.Bounds.Width > 1000 ? 1000 : (int)Window.Current.Bounds.Width;
                         Artist artist = m.artists[0];
-                        ArtistFlyout artist2 = new ArtistFlyout(artist, Window.Current.Bounds.Height, Branding);
-                        specialPopup.Width = Branding;
+                        ArtistFlyout artist2 = new ArtistFlyout(artist, Window.Current.Bounds.Height, width);
+                        specialPopup.Width = width;
                         specialPopup.Height = Window.Current.Bounds.Height;
                         specialPopup.ChildTransitions = new TransitionCollection();
                         specialPopup.SetValue(Canvas.LeftProperty, Window.Current.Bounds.Width - specialPopup.Width);
@@ -165,9 +165,9 @@ namespace Torvevik
         private void PlaylistView_ItemClick(object sender, ItemClickEventArgs e)
         {
             SearchPlayListCollection playlist = e.ClickedItem as SearchPlayListCollection;
-            int Branding = Window.Current.Bounds.Width > 1000 ? 1000 : (int)Window.Current.Bounds.Width;
-            PlaylistFlyout playlist2 = new PlaylistFlyout(playlist.Cover, playlist.Name, "", playlist.uri, (Int32)this.Height, Branding);
-            specialPopup.Width = Branding;
+            int width = Window.Current.Bounds.Width > 1000 ? 1000 : (int)Window.Current.Bounds.Width;
+            PlaylistFlyout playlist2 = new PlaylistFlyout(playlist.Cover, playlist.Name, "", playlist.uri, (Int32)this.Height, width);
+            specialPopup.Width = width;
 
             specialPopup.Height = Window.Current.Bounds.Height;
             specialPopup.ChildTransitions = new TransitionCollection();
