@@ -172,15 +172,15 @@ namespace Torvevik
 
                                 switch (t)
                                 {
-                                    case 0:
+                                    case SpotUtils.ContentType.ALBUM:
                                         m.albums.Add(belsatec.metadata.proto.Album.ParseFrom(b.Body));
                                         break;
 
-                                    case 1:
+                                    case SpotUtils.ContentType.ARTIST:
                                         m.artists.Add(belsatec.metadata.proto.Artist.ParseFrom(b.Body));
                                         break;
 
-                                    case 2:
+                                    case SpotUtils.ContentType.TRACK:
                                         m.tracks.Add(belsatec.metadata.proto.Track.ParseFrom(b.Body));
                                         break;
                                 }
@@ -197,15 +197,15 @@ namespace Torvevik
 
                         switch (t)
                         {
-                            case 0:
+                            case SpotUtils.ContentType.ALBUM:
                                 m.albums.Add(belsatec.metadata.proto.Album.ParseFrom(body));
                                 break;
 
-                            case 1:
+                            case SpotUtils.ContentType.ARTIST:
                                 m.artists.Add(belsatec.metadata.proto.Artist.ParseFrom(body));
                                 break;
 
-                            case 2:
+                            case SpotUtils.ContentType.TRACK:
                                 m.tracks.Add(belsatec.metadata.proto.Track.ParseFrom(body));
                                 break;
                         }

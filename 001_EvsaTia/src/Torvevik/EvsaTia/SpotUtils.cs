@@ -244,15 +244,15 @@ namespace Torvevik.EvsaTia
             string typeStr = System.Text.Encoding.UTF8.GetString(type, 0, type.Length);
             if (typeStr.Equals("vnd.belsatec/metadata-album"))
             {
-                return 0;
+                return ContentType.ALBUM;
             }
             else if (typeStr.Equals("vnd.belsatec/metadata-artist"))
             {
-                return 1;
+                return ContentType.ARTIST;
             }
             else if (typeStr.Equals("vnd.belsatec/metadata-track"))
             {
-                return 2;
+                return ContentType.TRACK;
             }
             return -1;
         }

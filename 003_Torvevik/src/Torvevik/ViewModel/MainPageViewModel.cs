@@ -53,10 +53,10 @@ namespace Torvevik.ViewModel
             _storyItems.Clear();
 
             _radioPanelItems.Clear();
-            _radioPanelItems.Add(new RadioPanelCollection(0));
+            _radioPanelItems.Add(new RadioPanelCollection(RadioPanelCollection.CAROUSEL));
             if (!Licensing.isLicensed(Application.Current.Resources["InAppFeature"] as String))
             {
-                _radioPanelItems.Add(new RadioPanelCollection(1));
+                _radioPanelItems.Add(new RadioPanelCollection(RadioPanelCollection.AD));
             }
             OnPropertyChanged("RadioPanelItems");
             OnPropertyChanged("PlaylistItems");
@@ -271,10 +271,10 @@ namespace Torvevik.ViewModel
         {
 
             _radioPanelItems = new ObservableCollection<RadioPanelCollection>();
-            _radioPanelItems.Add(new RadioPanelCollection(0));
+            _radioPanelItems.Add(new RadioPanelCollection(RadioPanelCollection.CAROUSEL));
             if (!Licensing.isLicensed(Application.Current.Resources["InAppFeature"] as String))
             {
-                _radioPanelItems.Add(new RadioPanelCollection(1));
+                _radioPanelItems.Add(new RadioPanelCollection(RadioPanelCollection.AD));
             }
 
             OnPropertyChanged("RadioPanelItems");
@@ -314,7 +314,7 @@ namespace Torvevik.ViewModel
 
                     foreach (RadioPanelCollection r in _radioPanelItems)
                     {
-                        if (r.type == 2)
+                        if (r.type == RadioPanelCollection.ARTISTINFO)
                         {
                             removalList.Add(r);
                         }
@@ -373,7 +373,7 @@ namespace Torvevik.ViewModel
                     if (m.artists.Count > 0)
                     {
                         ArtistCollection artist = new ArtistCollection(m.artists[0]);
-                        RadioPanelCollection r = new RadioPanelCollection(2);
+                        RadioPanelCollection r = new RadioPanelCollection(RadioPanelCollection.ARTISTINFO);
                         r.Name = artist.Name;
                         r.Image = artist.Cover;
                         r.ImageHeight = artist.CoverHeight;
@@ -527,7 +527,7 @@ namespace Torvevik.ViewModel
             _categoryPanelItems = new ObservableCollection<CategoryPlaylistCollection>();
             if (!Licensing.isLicensed(Application.Current.Resources["InAppFeature"] as String))
             {
-                _categoryPanelItems.Add(new CategoryPlaylistCollection(1));
+                _categoryPanelItems.Add(new CategoryPlaylistCollection(CategoryPlaylistCollection.AD));
             }
             OnPropertyChanged("CategoryPanelItems");
         }
