@@ -339,7 +339,7 @@ namespace Torvevik
                             inProgress = false;
                             if (this.Count == 0)
                             {
-                                await dispatcher.RunAsync(CoreDispatcherPriority.Normal, er);
+                                await dispatcher.RunAsync(CoreDispatcherPriority.Normal, AddEmptyPlaceholder);
                             }
                         }
                     }
@@ -347,7 +347,7 @@ namespace Torvevik
             }
         }
 
-        private void er()
+        private void AddEmptyPlaceholder()
         {
             noTracks = true;
             this.Add(new TrackCollection());
