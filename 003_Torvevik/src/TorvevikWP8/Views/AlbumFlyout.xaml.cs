@@ -37,7 +37,6 @@ namespace Torvevik
             DataContext = viewModel;
 
             // Monitor the window size, so we can close ourselves when snapped
-            Window.Current.SizeChanged += Current_SizeChanged;
             Loaded += (s, e) =>
             {
                 Window.Current.SizeChanged -= Current_SizeChanged;
